@@ -1,0 +1,34 @@
+using UnityEngine;
+
+public class Level11StarDisplay : MonoBehaviour {
+	
+	public Texture2D sifir;
+	public Texture2D bir;
+	public Texture2D iki;
+	public Texture2D uc;
+	
+	void Start ()
+	{
+        // On a 1200-wide screen the badge is 100x40 pixels; the integer divisions round down.
+        guiTexture.pixelInset = new Rect(-Screen.width / 3.428f, -Screen.width / 6.315f, Screen.width / 12, Screen.width / 30);
+		
+		// Any missing key or value outside 1 to 3, including zero, falls back to the zero-star
+		// texture.
+		if(PlayerPrefs.GetInt("yildizsayisibolum11")!=1 && PlayerPrefs.GetInt("yildizsayisibolum11")!=2 && PlayerPrefs.GetInt("yildizsayisibolum11")!=3)
+      	guiTexture.texture=sifir;
+		
+		if(PlayerPrefs.GetInt("yildizsayisibolum11")==1)
+      	guiTexture.texture=bir;
+		
+		if(PlayerPrefs.GetInt("yildizsayisibolum11")==2)
+      	guiTexture.texture=iki;
+		
+		if(PlayerPrefs.GetInt("yildizsayisibolum11")==3)
+      	guiTexture.texture=uc;
+	}
+	
+	void Update () 
+	{
+	
+	}
+}

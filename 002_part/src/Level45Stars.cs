@@ -1,0 +1,41 @@
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+/// <summary>
+/// This class shows the saved star count (1 to 3) for level 45. Any other stored value shows the
+/// zero-star texture.
+/// </summary>
+[Serializable]
+public class Level45Stars : UnityEngine.MonoBehaviour
+{
+    public Texture2D sifir;
+    public Texture2D OneStarTexture;
+    public Texture2D TwoStarTexture;
+    public Texture2D ThreeStarTexture;
+    public Level45Stars()
+    {
+    }
+
+    public virtual void Start()
+    {
+        // The width is one twelfth of the screen and the height one thirtieth. At 1200 px this
+        // gives 100×40, with x = 250 and y ≈ -190.
+        this.guiTexture.pixelInset = new Rect((float) UnityEngine.Screen.width / 4.8f, (float) -UnityEngine.Screen.width / 6.315f, (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 30));
+        // A missing key reads as 0, and 0 or any value above 3 falls through to the zero-star
+        // texture.
+        if (PlayerPrefs.GetInt("yildizsayisibolum45") != 1 && PlayerPrefs.GetInt("yildizsayisibolum45") != 2 && PlayerPrefs.GetInt("yildizsayisibolum45") != 3)
+            this.guiTexture.texture = (UnityEngine.Texture) sifir;
+        if (PlayerPrefs.GetInt("yildizsayisibolum45") == 1)
+            this.guiTexture.texture = (UnityEngine.Texture) OneStarTexture;
+        if (PlayerPrefs.GetInt("yildizsayisibolum45") == 2)
+            this.guiTexture.texture = (UnityEngine.Texture) TwoStarTexture;
+        if (PlayerPrefs.GetInt("yildizsayisibolum45") == 3)
+            this.guiTexture.texture = (UnityEngine.Texture) ThreeStarTexture;
+        return;
+    }
+
+    public virtual void Update()
+    {
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+/// <summary>
+/// This class shows the saved star count (1 to 3) for level 7. Any other stored value shows the
+/// zero-star texture.
+/// </summary>
+[Serializable]
+public class Level7Stars : UnityEngine.MonoBehaviour
+{
+    public Texture2D sifir;
+    public Texture2D OneStarTexture;
+    public Texture2D TwoStarTexture;
+    public Texture2D ThreeStarTexture;
+    public Level7Stars()
+    {
+    }
+
+    public virtual void Start()
+    {
+        // It is in the same row as level 6. At 1200 px, x = -200 and y = -20.
+        this.guiTexture.pixelInset = new Rect((float) (-UnityEngine.Screen.width / 6), (float) (-UnityEngine.Screen.width / 60), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 30));
+        // A missing key reads as 0, and any value outside 1 to 3 shows the zero-star texture.
+        if (PlayerPrefs.GetInt("yildizsayisibolum7") != 1 && PlayerPrefs.GetInt("yildizsayisibolum7") != 2 && PlayerPrefs.GetInt("yildizsayisibolum7") != 3)
+            this.guiTexture.texture = (UnityEngine.Texture) sifir;
+        if (PlayerPrefs.GetInt("yildizsayisibolum7") == 1)
+            this.guiTexture.texture = (UnityEngine.Texture) OneStarTexture;
+        if (PlayerPrefs.GetInt("yildizsayisibolum7") == 2)
+            this.guiTexture.texture = (UnityEngine.Texture) TwoStarTexture;
+        if (PlayerPrefs.GetInt("yildizsayisibolum7") == 3)
+            this.guiTexture.texture = (UnityEngine.Texture) ThreeStarTexture;
+        return;
+    }
+
+    public virtual void Update()
+    {
+    }
+}

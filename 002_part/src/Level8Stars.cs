@@ -1,0 +1,39 @@
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+/// <summary>
+/// This class shows the saved star count (1 to 3) for level 8. Any other stored value shows the
+/// zero-star texture.
+/// </summary>
+[Serializable]
+public class Level8Stars : UnityEngine.MonoBehaviour
+{
+    public Texture2D sifir;
+    public Texture2D OneStarTexture;
+    public Texture2D TwoStarTexture;
+    public Texture2D ThreeStarTexture;
+    public Level8Stars()
+    {
+    }
+
+    public virtual void Start()
+    {
+        // It is in the same row as levels 6 and 7. At 1200 px, x = -50 and y = -20.
+        this.guiTexture.pixelInset = new Rect((float) (-UnityEngine.Screen.width / 24), (float) (-UnityEngine.Screen.width / 60), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 30));
+        // A missing key reads as 0, and any value outside 1 to 3 shows the zero-star texture.
+        if (PlayerPrefs.GetInt("yildizsayisibolum8") != 1 && PlayerPrefs.GetInt("yildizsayisibolum8") != 2 && PlayerPrefs.GetInt("yildizsayisibolum8") != 3)
+            this.guiTexture.texture = (UnityEngine.Texture) sifir;
+        if (PlayerPrefs.GetInt("yildizsayisibolum8") == 1)
+            this.guiTexture.texture = (UnityEngine.Texture) OneStarTexture;
+        if (PlayerPrefs.GetInt("yildizsayisibolum8") == 2)
+            this.guiTexture.texture = (UnityEngine.Texture) TwoStarTexture;
+        if (PlayerPrefs.GetInt("yildizsayisibolum8") == 3)
+            this.guiTexture.texture = (UnityEngine.Texture) ThreeStarTexture;
+        return;
+    }
+
+    public virtual void Update()
+    {
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Drives the barrier with a countdown. sure drops 0.01 per frame from 9; while it is 3.5 or more
+/// the arm rotates one way, and below that it rotates back.
+/// </summary>
+[Serializable]
+public class direkkaldir : MonoBehaviour
+{
+	public bool acik;
+
+	public float sure;
+
+	public direkkaldir()
+	{
+		// At 0.01 per frame, one cycle from 9 down to 0 is 900 frames, which is 15 s at 60 fps.
+		// The movement is tied to frame rate, not to time.
+		sure = 9;
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		bool flag = true;
+		// Values above 9.1 or below 0 stop the countdown, so setting sure outside that range from
+		// outside freezes the timer.
+		if (!(sure > 9.1f) && !(sure < 0))
+		{
+			sure -= 0.01f;
+		}
+		if ((double)sure <= 0.0 || (double)sure == 0.0)
+		{
+			sure = 9;
+		}
+		// sure goes from 9 down to 3.5 (550 frames), and for that stretch the arm turns -0.45° per
+		// frame. For the remaining 350 frames it turns back +0.45° per frame.
+		if (!(sure < 3.5f))
+		{
+			acik = true;
+		}
+		else
+		{
+			acik = false;
+		}
+		float num;
+		Vector3 localEulerAngles;
+		float num2;
+		Vector3 localEulerAngles2;
+		if (acik == flag)
+		{
+			num = ((Component)this).transform.localEulerAngles.z - 0.45f;
+			localEulerAngles = ((Component)this).transform.localEulerAngles;
+			float num3;
+			localEulerAngles.z = num3 = num;
+			Vector3 localEulerAngles3;
+			((Component)this).transform.localEulerAngles = localEulerAngles3 = localEulerAngles;
+		}
+		if (!acik)
+		{
+			num2 = ((Component)this).transform.localEulerAngles.z + 0.45f;
+			localEulerAngles2 = ((Component)this).transform.localEulerAngles;
+			float num4;
+			localEulerAngles2.z = num4 = num2;
+			Vector3 localEulerAngles3;
+			((Component)this).transform.localEulerAngles = localEulerAngles3 = localEulerAngles2;
+		}
+		// localEulerAngles.z reads back in the range 0–360, so a negative turn wraps to around
+		// 359. This band snaps z onto 270 and acts as the end stop.
+		if (!(((Component)this).transform.localEulerAngles.z > 270f) && !(((Component)this).transform.localEulerAngles.z < 260f))
+		{
+			int num5 = 270;
+			Vector3 localEulerAngles4 = ((Component)this).transform.localEulerAngles;
+			float num6;
+			localEulerAngles4.z = num6 = num5;
+			Vector3 localEulerAngles3;
+			((Component)this).transform.localEulerAngles = localEulerAngles3 = localEulerAngles4;
+		}
+		// This band snaps z to exactly 0 when it lands within 1°, giving the other end stop.
+		if (!(((Component)this).transform.localEulerAngles.z < 0f) && !(((Component)this).transform.localEulerAngles.z > 1f))
+		{
+			int num7 = 0;
+			Vector3 localEulerAngles5 = ((Component)this).transform.localEulerAngles;
+			float num8;
+			localEulerAngles5.z = num8 = num7;
+			Vector3 localEulerAngles3;
+			((Component)this).transform.localEulerAngles = localEulerAngles3 = localEulerAngles5;
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Turns the direkkaldir on this same object on or off to follow paused.bariyer. A disabled
+/// direkkaldir freezes both the timer and the arm where they are.
+/// </summary>
+[Serializable]
+public class direkkaldir2 : MonoBehaviour
+{
+	public GameObject pauss;
+
+	public direkkaldir2()
+	{
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		bool flag = true;
+		if (((paused)pauss.GetComponent(typeof(paused))).bariyer == flag)
+		{
+			((Behaviour)(direkkaldir)((Component)this).GetComponent(typeof(direkkaldir))).enabled = true;
+		}
+		if (!((paused)pauss.GetComponent(typeof(paused))).bariyer)
+		{
+			((Behaviour)(direkkaldir)((Component)this).GetComponent(typeof(direkkaldir))).enabled = false;
+		}
+	}
+}

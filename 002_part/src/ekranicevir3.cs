@@ -1,0 +1,274 @@
+using UnityEngine;
+
+[System.Serializable]
+public class ekranicevir3 : MonoBehaviour {
+	public Vector2 FirstTouchPosition;
+	public Vector2 LastTouchPosition;
+	public GameObject obje;
+	public GameObject obje2;
+	public GameObject obje3;
+	public GameObject obje4;
+	public GameObject obje5;
+	public GUITexture buton2;
+	public GameObject butunis;
+
+	public void Start () {
+	 // Sized from Screen.width only. -Screen.width/6 and Screen.width/3 are integer divisions.
+	 // With width 1200 the rect is x -200, y -390.9, w 420, h 400.
+	 guiTexture.pixelInset= new Rect (-Screen.width/6,-Screen.width/3.07f,Screen.width/2.857f,Screen.width/3); 
+	}
+	public void Update () {
+		bool ld=true;
+
+			// Every touch is checked, so several fingers inside buton2 overwrite the same anchor
+			// fields in turn.
+			for(int i=0;i<Input.touches.Length;i++)
+			{
+			// Touching down inside buton2 puts both anchors at the finger. A drag that starts
+			// outside keeps the earlier anchor.
+			if(Input.touches[i].phase == TouchPhase.Began && buton2.HitTest(Input.touches[i].position))
+				{
+				
+				FirstTouchPosition=Input.touches[i].position;
+				
+				LastTouchPosition=Input.touches[i].position;
+				 
+				}
+				 
+			// Rotation only happens while the moving finger is still inside buton2. The anchor is
+			// not cleared on leaving.
+			if(Input.touches[i].phase == TouchPhase.Moved && buton2.HitTest(Input.touches[i].position))
+			{
+					// The flags are independent ifs. When more than one is true, all those objects
+					// share one anchor, and the earlier block changes it before the later ones
+					// read it.
+					if(butunis.GetComponent<butunislemler>().Seat1Selected==ld)
+					{
+						LastTouchPosition=Input.touches[i].position; 
+						// Past 4 px horizontally, y turns by 2 degrees. At most one step happens
+						// per axis per Moved event.
+						if(FirstTouchPosition.x-LastTouchPosition.x>4)
+						{
+							float uu = obje.transform.eulerAngles.y - 2;
+							Vector3 debu; 
+							debu = obje.transform.eulerAngles;
+							debu.y=uu;
+							obje.transform.eulerAngles = debu; 
+							// The anchor jumps to the far side. With First.x 50 and Last.x 45,
+							// First.x becomes 42, a difference of -3. A 2 px move back right turns
+							// the other way, while continuing left needs 7 px more.
+							FirstTouchPosition.x = LastTouchPosition.x-3;
+						}
+						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
+						{
+							float kx = obje.transform.eulerAngles.y + 2;
+							Vector3 bix; 
+							bix = obje.transform.eulerAngles;
+							bix.y=kx;
+							obje.transform.eulerAngles = bix; 
+							// With First.x 50 and Last.x 55, First.x becomes 58.
+							FirstTouchPosition.x = LastTouchPosition.x+3;
+						}
+						
+						// Past 2 px vertically, z turns by 1 degree.
+						if(FirstTouchPosition.y-LastTouchPosition.y>2)
+						{
+							float a = obje.transform.eulerAngles.z - 1;
+							Vector3 pos; 
+							pos = obje.transform.eulerAngles;
+							pos.z=a;
+							obje.transform.eulerAngles = pos; 
+							// The anchor stays on the same side. With First.y 50 and Last.y 47,
+							// First.y becomes 48, so the next downward step needs Last.y below 46.
+							FirstTouchPosition.y = LastTouchPosition.y+1; 
+						}
+						else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
+						{
+							float b = obje.transform.eulerAngles.z + 1;
+							Vector3 pos; 
+							pos = obje.transform.eulerAngles;
+							pos.z=b;
+							obje.transform.eulerAngles = pos; 
+							// With First.y 50 and Last.y 53, First.y becomes 52, so the next
+							// upward step needs Last.y above 54.
+							FirstTouchPosition.y = LastTouchPosition.y-1; 
+						}
+
+					}
+					if(butunis.GetComponent<butunislemler>().Seat2Selected==ld)
+					{
+						LastTouchPosition=Input.touches[i].position; 
+						if(FirstTouchPosition.x-LastTouchPosition.x>4)
+						{
+							float uu = obje2.transform.eulerAngles.y - 2;
+							Vector3 debu; 
+							debu = obje2.transform.eulerAngles;
+							debu.y=uu;
+							obje2.transform.eulerAngles = debu; 
+							FirstTouchPosition.x = LastTouchPosition.x-3;
+						}
+						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
+						{
+							float kx = obje2.transform.eulerAngles.y + 2;
+							Vector3 bix; 
+							bix = obje2.transform.eulerAngles;
+							bix.y=kx;
+							obje2.transform.eulerAngles = bix; 
+							FirstTouchPosition.x = LastTouchPosition.x+3;
+						}
+						
+						
+						if(FirstTouchPosition.y-LastTouchPosition.y>2)
+						{
+							float a = obje2.transform.eulerAngles.z - 1;
+							Vector3 pos; 
+							pos = obje2.transform.eulerAngles;
+							pos.z=a;
+							obje2.transform.eulerAngles = pos; 
+							FirstTouchPosition.y = LastTouchPosition.y+1; 
+						}
+						else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
+						{
+							float b = obje2.transform.eulerAngles.z + 1;
+							Vector3 pos; 
+							pos = obje2.transform.eulerAngles;
+							pos.z=b;
+							obje2.transform.eulerAngles = pos; 
+							FirstTouchPosition.y = LastTouchPosition.y-1; 
+						}
+
+					}
+					if(butunis.GetComponent<butunislemler>().Seat3Selected==ld)
+					{
+						LastTouchPosition=Input.touches[i].position; 
+						if(FirstTouchPosition.x-LastTouchPosition.x>4)
+						{
+							float uu = obje3.transform.eulerAngles.y - 2;
+							Vector3 debu; 
+							debu = obje3.transform.eulerAngles;
+							debu.y=uu;
+							obje3.transform.eulerAngles = debu; 
+							FirstTouchPosition.x = LastTouchPosition.x-3;
+						}
+						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
+						{
+							float kx = obje3.transform.eulerAngles.y + 2;
+							Vector3 bix; 
+							bix = obje3.transform.eulerAngles;
+							bix.y=kx;
+							obje3.transform.eulerAngles = bix; 
+							FirstTouchPosition.x = LastTouchPosition.x+3;
+						}
+						
+						if(FirstTouchPosition.y-LastTouchPosition.y>2)
+						{
+							float a = obje3.transform.eulerAngles.z - 1;
+							Vector3 pos; 
+							pos = obje3.transform.eulerAngles;
+							pos.z=a;
+							obje3.transform.eulerAngles = pos; 
+							FirstTouchPosition.y = LastTouchPosition.y+1; 
+						}
+						else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
+						{
+							float b = obje3.transform.eulerAngles.z + 1;
+							Vector3 pos; 
+							pos = obje3.transform.eulerAngles;
+							pos.z=b;
+							obje3.transform.eulerAngles = pos; 
+							FirstTouchPosition.y = LastTouchPosition.y-1; 
+						}
+
+					}
+					if(butunis.GetComponent<butunislemler>().Seat4Selected==ld)
+					{
+						LastTouchPosition=Input.touches[i].position; 
+						if(FirstTouchPosition.x-LastTouchPosition.x>4)
+						{
+							float uu = obje4.transform.eulerAngles.y - 2;
+							Vector3 debu; 
+							debu = obje4.transform.eulerAngles;
+							debu.y=uu;
+							obje4.transform.eulerAngles = debu; 
+							FirstTouchPosition.x = LastTouchPosition.x-3;
+						}
+						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
+						{
+							float kx = obje4.transform.eulerAngles.y + 2;
+							Vector3 bix; 
+							bix = obje4.transform.eulerAngles;
+							bix.y=kx;
+							obje4.transform.eulerAngles = bix; 
+							FirstTouchPosition.x = LastTouchPosition.x+3;
+						}
+						
+						if(FirstTouchPosition.y-LastTouchPosition.y>2)
+						{
+							float a = obje4.transform.eulerAngles.z - 1;
+							Vector3 pos; 
+							pos = obje4.transform.eulerAngles;
+							pos.z=a;
+							obje4.transform.eulerAngles = pos; 
+							FirstTouchPosition.y = LastTouchPosition.y+1; 
+						}
+						else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
+						{
+							float b = obje4.transform.eulerAngles.z + 1;
+							Vector3 pos; 
+							pos = obje4.transform.eulerAngles;
+							pos.z=b;
+							obje4.transform.eulerAngles = pos; 
+							FirstTouchPosition.y = LastTouchPosition.y-1; 
+						}
+
+					}
+				if(butunis.GetComponent<butunislemler>().Seat5Selected==ld)
+				{
+					LastTouchPosition=Input.touches[i].position; 
+					if(FirstTouchPosition.x-LastTouchPosition.x>4)
+					{
+						float uu = obje5.transform.eulerAngles.y - 2;
+						Vector3 debu; 
+						debu = obje5.transform.eulerAngles;
+						debu.y=uu;
+						obje5.transform.eulerAngles = debu; 
+						FirstTouchPosition.x = LastTouchPosition.x-3;
+					}
+					else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
+					{
+						float kx = obje5.transform.eulerAngles.y + 2;
+						Vector3 bix; 
+						bix = obje5.transform.eulerAngles;
+						bix.y=kx;
+						obje5.transform.eulerAngles = bix; 
+						FirstTouchPosition.x = LastTouchPosition.x+3;
+					}
+					
+					if(FirstTouchPosition.y-LastTouchPosition.y>2)
+					{
+						float a = obje5.transform.eulerAngles.z - 1;
+						Vector3 pos; 
+						pos = obje5.transform.eulerAngles;
+						pos.z=a;
+						obje5.transform.eulerAngles = pos; 
+						FirstTouchPosition.y = LastTouchPosition.y+1; 
+					}
+					else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
+					{
+						float b = obje5.transform.eulerAngles.z + 1;
+						Vector3 pos; 
+						pos = obje5.transform.eulerAngles;
+						pos.z=b;
+						obje5.transform.eulerAngles = pos; 
+						FirstTouchPosition.y = LastTouchPosition.y-1; 
+					}
+				
+				}
+
+			}
+				
+			}
+
+			
+	}
+}

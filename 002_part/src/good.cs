@@ -1,0 +1,30 @@
+using UnityEngine;
+
+/// <summary>
+/// Success result panel; it uses the same layout and language switch as the crash panel.
+/// </summary>
+[System.Serializable]
+public class good : MonoBehaviour
+{
+
+ public Texture2D tryama;
+  
+  
+	public virtual void  Start (){
+	
+		guiTexture.pixelInset = new Rect (-Screen.width/5.21f, -Screen.width/12, Screen.width/2.608f,Screen.width/5);
+		if(PlayerPrefs.GetInt("dil")==2)guiTexture.texture = tryama;		
+		}
+	
+	
+   
+   public virtual void  Update (){
+	
+}
+	
+	
+   public virtual void  Main (){}
+   
+   
+   
+}

@@ -1,0 +1,26 @@
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+/// <summary>
+/// This only holds preview and option references. It has no behaviour of its own.
+/// </summary>
+[Serializable]
+public class graphicsgoruntuler : UnityEngine.MonoBehaviour
+{
+    public GameObject PreviewObject1;
+    public GameObject PreviewObject2;
+    public GameObject PreviewObject3;
+    public GameObject normal;
+    public graphicsgoruntuler()
+    {
+    }
+
+    public virtual void Start()
+    {
+    }
+
+    public virtual void Update()
+    {
+    }
+}

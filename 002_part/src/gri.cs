@@ -1,0 +1,28 @@
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+[Serializable]
+public class gri : UnityEngine.MonoBehaviour
+{
+    public gri()
+    {
+    }
+
+    public virtual void Start()
+    {
+        // At 1200 px this is a 100×100 swatch at x ≈ 220 and y = 100.
+        this.guiTexture.pixelInset = new Rect((float) UnityEngine.Screen.width / 5.454f, (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        return;
+    }
+
+    public virtual void Update()
+    {
+    }
+
+    public virtual void OnMouseUp()
+    {
+        // It stores colour index 9 for the car.
+        PlayerPrefs.SetInt("arabarenk", 9);
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Turns this object 0.5° around world Y each frame. The speed depends on frame rate: at 60 fps
+/// that is 30° per second.
+/// </summary>
+[Serializable]
+public class kameradonmesi : MonoBehaviour
+{
+	public kameradonmesi()
+	{
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		float num = ((Component)this).transform.eulerAngles.y + 0.5f;
+		Vector3 eulerAngles = ((Component)this).transform.eulerAngles;
+		float num2;
+		eulerAngles.y = num2 = num;
+		Vector3 eulerAngles2;
+		((Component)this).transform.eulerAngles = eulerAngles2 = eulerAngles;
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+[Serializable]
+public class kirmizi : UnityEngine.MonoBehaviour
+{
+    public kirmizi()
+    {
+    }
+
+    public virtual void Start()
+    {
+        // It is in the same column as kahve but in the upper row, at y = 100 for 1200 px.
+        this.guiTexture.pixelInset = new Rect((float) UnityEngine.Screen.width / 2.678f, (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        return;
+    }
+
+    public virtual void Update()
+    {
+    }
+
+    public virtual void OnMouseUp()
+    {
+        // It stores colour index 1 for the car.
+        PlayerPrefs.SetInt("arabarenk", 1);
+    }
+}

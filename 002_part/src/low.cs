@@ -1,0 +1,52 @@
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+[Serializable]
+public class low : UnityEngine.MonoBehaviour
+{
+    public GameObject PreviewObject3;
+    public GameObject PreviewObject2;
+    public GameObject PreviewObject1;
+    public GameObject uyar;
+    public Texture2D tryama;
+    public low()
+    {
+    }
+
+    public virtual void Start()
+    {
+        // At 1200 px this is a 200×100 button at x = -400 and y = 100.
+        this.guiTexture.pixelInset = new Rect((float) (-UnityEngine.Screen.width / 3), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 6), (float) (UnityEngine.Screen.width / 12));
+        if (PlayerPrefs.GetInt("dil") == 2)
+            this.guiTexture.texture = (UnityEngine.Texture) tryama;
+        return;
+    }
+
+    public virtual void Update()
+    {
+        // The tint is taken from the saved level each frame, so it matches the choice even when
+        // made elsewhere.
+        if (PlayerPrefs.GetInt("grafikseviye") == 1)
+            this.guiTexture.color = (UnityEngine.Color) new Color32((byte) 79, (byte) 79, (byte) 79, (byte) 128);
+        else
+            this.guiTexture.color = (UnityEngine.Color) new Color32((byte) 128, (byte) 128, (byte) 128, (byte) 128);
+        // The darker tint marks low as selected. It shows only the first preview and hides the
+        // warning. The other states leave the previews to other scripts.
+        if (this.guiTexture.color == (UnityEngine.Color) new Color32((byte) 79, (byte) 79, (byte) 79, (byte) 128))
+        {
+            this.PreviewObject3.gameObject.SetActive(false);
+            this.PreviewObject2.gameObject.SetActive(false);
+            this.PreviewObject1.gameObject.SetActive(true);
+            this.uyar.gameObject.SetActive(false);
+        }
+
+        return;
+    }
+
+    public virtual void OnMouseUp()
+    {
+        // The value 1 means low quality. Update picks up the new choice on the next frame.
+        PlayerPrefs.SetInt("grafikseviye", 1);
+    }
+}

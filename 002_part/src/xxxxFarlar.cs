@@ -1,0 +1,33 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Changes this renderer's colour from the geri flag. Alpha is the byte 1, which is about 0.004, so
+/// the colour is almost fully transparent whenever the material uses alpha.
+/// </summary>
+[Serializable]
+public class xxxxFarlar : MonoBehaviour
+{
+	public GameObject araba;
+
+	public xxxxFarlar()
+	{
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		bool flag = true;
+		if (((CarControleScript)araba.GetComponent(typeof(CarControleScript))).geri == flag)
+		{
+			((Renderer)gameObject.renderer).material.color = (Color32)new Color32((byte)191, (byte)0, (byte)0, (byte)1);
+		}
+		else
+		{
+			((Renderer)gameObject.renderer).material.color = Color.black;
+		}
+	}
+}
