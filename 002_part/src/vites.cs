@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Drive/reverse toggle. IsDriveGear is read by xxkameracevirme to choose the torque sign.
+/// Drive/reverse toggle. IsDriveGear is read by CarControleScript to choose the torque sign.
 /// </summary>
 [Serializable]
 public class vites : MonoBehaviour

@@ -6,7 +6,7 @@ using UnityEngine;
 /// and spins the wheel meshes to match.
 /// </summary>
 [Serializable]
-public class xxkameracevirme : MonoBehaviour
+public class CarControleScript : MonoBehaviour
 {
     public WheelCollider wheelFL;
     public WheelCollider wheelFR;
@@ -24,7 +24,7 @@ public class xxkameracevirme : MonoBehaviour
     Direksiyon direksiyon;
     DireksiyonAndroid direksiyonAndroid;
 
-    public xxkameracevirme()
+    public CarControleScript()
     {
         maxTorque = 20;
     }
