@@ -167,11 +167,12 @@ public class LevelSelectTests : Scene
     static Component LevelButton(int level, string scene = "bolumsec")
     {
         Engine.LoadLevel(scene);
+        GameObject counter = Counter().gameObject;
         Add<GUITexture>("Bolum");
         var button = Engine.Add(Obj("Bolum"), GameType(ButtonClass(level)));
         foreach (string texture in new[] { "kilitli", "kilitsiz" })
             button.GetType().GetField(texture)?.SetValue(button, Blank<Texture2D>(texture));
-        button.GetType().GetField("yildizsayi")?.SetValue(button, Counter().gameObject);
+        button.GetType().GetField("yildizsayi")?.SetValue(button, counter);
         Frames(1);
         return button;
     }

@@ -143,8 +143,8 @@ namespace UnityEngine
             Input.held.Remove(key);
         }
 
-        // One frame: Start once for each behaviour about to run its first Update, then Update,
-        // then coroutines, then a level load asked for during the frame.
+        // One frame: each running behaviour in the scene's order gets Start once, just before its
+        // first Update, then its Update; then coroutines; then a level load asked for in the frame.
         public static void Frame(float seconds = 0.02f)
         {
             frame++;
@@ -158,14 +158,18 @@ namespace UnityEngine
 
             List<MonoBehaviour> behaviours = objects.Where(o => o.activeSelf)
                 .SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList();
-            foreach (MonoBehaviour behaviour in behaviours.Where(b => Running(b) && !b.started))
-            {
-                behaviour.started = true;
-                if (Call(behaviour, "Start") is IEnumerator routine)
-                    StartCoroutine(behaviour, routine);
-            }
             foreach (MonoBehaviour behaviour in behaviours.Where(Running))
+            {
+                if (!behaviour.started)
+                {
+                    behaviour.started = true;
+                    if (Call(behaviour, "Start") is IEnumerator routine)
+                        StartCoroutine(behaviour, routine);
+                    if (!Running(behaviour))
+                        continue;
+                }
                 Call(behaviour, "Update");
+            }
 
             foreach (Routine routine in routines.ToList())
                 if (routine.lastFrame != frame && time >= routine.wakeAt)
