@@ -53,6 +53,8 @@ public class CarSelectTests : Scene
         Assert.Equal(9, PlayerPrefs.GetInt("arabarenk"));
         Assert.Equal((Color)new Color32(114, 114, 114, 255), Obj("Govde1").renderer.material.color);
         Assert.Equal((Color)new Color32(255, 255, 255, 255), Obj("Govde2").renderer.material.color);
+        Assert.Equal((Color)new Color32(197, 197, 197, 255), Obj("Govde3").renderer.material.color);
+        Assert.Equal((Color)new Color32(114, 114, 114, 255), Obj("Govde4").renderer.material.color);
         Assert.True(Obj("Uyari").activeSelf);
         Assert.Equal(new[] { true, false, false, false, false }, Enumerable.Range(1, 5).Select(car => Obj("Araba" + car).activeSelf));
         Color dimmed = new Color32(64, 64, 64, 128);

@@ -80,37 +80,38 @@ public class LevelSelectTests : Scene
     [Fact]
     public void PagesStepWithTheArrowsAndShowOnlyTheirLevelsAndUnlockedMarkers()
     {
-        PlayerPrefs.SetInt("kilitsiz2", 1);
-        PlayerPrefs.SetInt("kilitsiz17", 1);
-        PlayerPrefs.SetInt("kilitsiz32", 1);
-        bolumlerleilgilihersey pages = Pages();
+        Stars(25);
         Color dimmed = new Color32(79, 79, 79, 128);
-        Assert.Equal(Expected(level => level <= 15), Shown("Bolum"));
-        Assert.Equal(Expected(level => level <= 2), Shown("Acik"));
-        Assert.Equal(dimmed, Obj("Sol").guiTexture.color);
+        foreach (int odd in new[] { 1, 0 })
+        {
+            for (int level = 2; level <= 45; level++)
+                PlayerPrefs.SetInt("kilitsiz" + level, level % 2 == odd ? 1 : 0);
+            bolumlerleilgilihersey pages = Pages();
+            Assert.Equal(dimmed, Obj("Sol").guiTexture.color);
+            for (int page = 1; page <= 3; page++)
+            {
+                if (page > 1)
+                {
+                    Engine.Click(Obj("Sag"));
+                    Frames(1);
+                }
+                Assert.Equal(Expected(level => (level + 14) / 15 == page), Shown("Bolum"));
+                Assert.Equal(Expected(level => (level + 14) / 15 == page && (level == 1 || level % 2 == odd)), Shown("Acik"));
+            }
+            Assert.Equal(dimmed, Obj("Sag").guiTexture.color);
+            Assert.NotEqual(dimmed, Obj("Sol").guiTexture.color);
 
-        Engine.Click(Obj("Sag"));
-        Frames(1);
-        Assert.Equal(Expected(level => level >= 16 && level <= 30), Shown("Bolum"));
-        Assert.Equal(Expected(level => level == 17), Shown("Acik"));
-
-        Engine.Click(Obj("Sag"));
-        Frames(1);
-        Assert.Equal(Expected(level => level >= 31), Shown("Bolum"));
-        Assert.Equal(Expected(level => level == 32), Shown("Acik"));
-        Assert.Equal(dimmed, Obj("Sag").guiTexture.color);
-        Assert.NotEqual(dimmed, Obj("Sol").guiTexture.color);
-
-        Engine.Click(Obj("Sag"));
-        Frames(1);
-        Assert.True(pages.part3);
-        Engine.Click(Obj("Sol"));
-        Frames(1);
-        Assert.True(pages.part2 && !pages.part3 && !pages.part1);
-        Engine.Click(Obj("Sol"));
-        Engine.Click(Obj("Sol"));
-        Frames(1);
-        Assert.Equal(Expected(level => level <= 15), Shown("Bolum"));
+            Engine.Click(Obj("Sag"));
+            Frames(1);
+            Assert.True(pages.part3);
+            Engine.Click(Obj("Sol"));
+            Frames(1);
+            Assert.True(pages.part2 && !pages.part3 && !pages.part1);
+            Engine.Click(Obj("Sol"));
+            Engine.Click(Obj("Sol"));
+            Frames(1);
+            Assert.Equal(Expected(level => level <= 15), Shown("Bolum"));
+        }
     }
 
     [Fact]
