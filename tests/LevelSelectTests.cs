@@ -114,38 +114,37 @@ public class LevelSelectTests : Scene
         }
     }
 
+    // The level-select screen turned to the page by its arrows.
+    void Page(int page)
+    {
+        Pages();
+        for (int step = 1; step < page; step++)
+            Engine.Click(Obj("Sag"));
+        Frames(1);
+    }
+
     [Fact]
     public void StarWarningsAndGatedMarkersOpenAt35And75Stars()
     {
         PlayerPrefs.SetInt("kilitsiz16", 1);
         PlayerPrefs.SetInt("kilitsiz31", 1);
         Stars(11, 1);
-        bolumlerleilgilihersey pages = Pages();
+        Page(1);
         Assert.False(Obj("Uyari35").activeSelf);
-        pages.part1 = false;
-        pages.part2 = true;
-        Frames(1);
+        Page(2);
         Assert.True(Obj("Uyari35").activeSelf);
         Assert.False(Obj("Acik16").activeSelf);
 
         Stars(11, 2);
-        pages = Pages();
-        pages.part1 = false;
-        pages.part2 = true;
-        Frames(1);
+        Page(2);
         Assert.False(Obj("Uyari35").activeSelf);
         Assert.True(Obj("Acik16").activeSelf);
-        pages.part2 = false;
-        pages.part3 = true;
-        Frames(1);
+        Page(3);
         Assert.True(Obj("Uyari75").activeSelf);
         Assert.False(Obj("Acik31").activeSelf);
 
         Stars(25);
-        pages = Pages();
-        pages.part1 = false;
-        pages.part3 = true;
-        Frames(1);
+        Page(3);
         Assert.False(Obj("Uyari75").activeSelf);
         Assert.True(Obj("Acik31").activeSelf);
     }
