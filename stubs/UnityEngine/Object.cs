@@ -134,6 +134,7 @@ namespace UnityEngine
             eulerAngles = angles + new Vector3(xAngle, yAngle, zAngle);
         }
 
+        // The scripts move in world space only.
         public void Translate(float x, float y, float z, Space relativeTo)
         {
             position = position + new Vector3(x, y, z);
