@@ -73,13 +73,13 @@ static class Player
                 Engine.Release(Enum.Parse<KeyCode>(words[1]));
                 break;
             case "hit":
-                Engine.Hit(Named(words[1]), Engine.Find(words[2]) ?? new GameObject(words[2]));
+                Engine.Hit(Named(words[1]), Other(words[2]));
                 break;
             case "enter":
-                Engine.Enter(Named(words[1]), Engine.Find(words[2]) ?? new GameObject(words[2]));
+                Engine.Enter(Named(words[1]), Other(words[2]));
                 break;
             case "exit":
-                Engine.Exit(Named(words[1]), Engine.Find(words[2]) ?? new GameObject(words[2]));
+                Engine.Exit(Named(words[1]), Other(words[2]));
                 break;
             case "show":
                 Show(words[1].Split('.'));
@@ -200,6 +200,12 @@ static class Player
     static GameObject Named(string name)
     {
         return Engine.Find(name) ?? throw new ArgumentException("unknown object " + name);
+    }
+
+    // The object a collision or trigger is against: a bare one when the scene has none.
+    static GameObject Other(string name)
+    {
+        return Engine.Find(name) ?? new GameObject(name);
     }
 
     static Type ComponentType(string name)
