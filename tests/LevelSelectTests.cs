@@ -163,13 +163,14 @@ public class LevelSelectTests : Scene
         Assert.Equal("6 ", counter.guiText.text);
     }
 
-    // A level button on the level-select screen, with the star counter the gated ones read.
+    // A level button on the level-select screen, with the star counter the gated ones read; the
+    // counter comes after the button in the scene.
     static Component LevelButton(int level, string scene = "bolumsec")
     {
         Engine.LoadLevel(scene);
-        GameObject counter = Counter().gameObject;
         Add<GUITexture>("Bolum");
         var button = Engine.Add(Obj("Bolum"), GameType(ButtonClass(level)));
+        GameObject counter = Counter().gameObject;
         foreach (string texture in new[] { "kilitli", "kilitsiz" })
             button.GetType().GetField(texture)?.SetValue(button, Blank<Texture2D>(texture));
         button.GetType().GetField("yildizsayi")?.SetValue(button, counter);

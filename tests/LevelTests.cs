@@ -7,14 +7,21 @@ using Xunit;
 /// </summary>
 public class LevelTests : Scene
 {
-    // Each car's chain of four cameras: kamera1-4 for car 1, kamera1cN-4cN for car N.
+    // Each car's chain of four cameras: kamera1-4 for car 1, kamera1cN-4cN for car N. As the
+    // scene holds them, the second camera is enabled and the others are not.
     static void Cameras(Component zoom)
     {
         for (int car = 1; car <= 5; car++)
             for (int step = 1; step <= 4; step++)
             {
                 string name = "kamera" + step + (car == 1 ? "" : "c" + car);
-                zoom.GetType().GetField(name).SetValue(zoom, Obj(name).GetComponent<Camera>() ?? Add<Camera>(name));
+                Camera camera = Obj(name).GetComponent<Camera>();
+                if (camera == null)
+                {
+                    camera = Add<Camera>(name);
+                    camera.enabled = step == 2;
+                }
+                zoom.GetType().GetField(name).SetValue(zoom, camera);
             }
         zoom.GetType().GetField("butunis").SetValue(zoom, Obj("butunis"));
     }
@@ -53,7 +60,7 @@ public class LevelTests : Scene
             Assert.Equal(new[] { false, false, false, true }, Chain(car));
             Touch(TouchPhase.Began, zoomIn.gameObject);
             Assert.Equal(new[] { false, false, true, false }, Chain(car));
-            Assert.All(Enumerable.Range(1, 5).Where(other => other != car), other => Assert.Equal(new[] { true, true, true, true }, Chain(other)));
+            Assert.All(Enumerable.Range(1, 5).Where(other => other != car), other => Assert.Equal(new[] { false, true, false, false }, Chain(other)));
         }
     }
 

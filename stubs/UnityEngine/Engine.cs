@@ -143,8 +143,9 @@ namespace UnityEngine
             Input.held.Remove(key);
         }
 
-        // One frame: each running behaviour in the scene's order gets Start once, just before its
-        // first Update, then its Update; then coroutines; then a level load asked for in the frame.
+        // One frame, as in Unity: first the Start of each running behaviour that has not started,
+        // in the scene's order; then each running behaviour's Update; then coroutines; then a
+        // level load asked for in the frame.
         public static void Frame(float seconds = 0.02f)
         {
             frame++;
@@ -158,18 +159,14 @@ namespace UnityEngine
 
             List<MonoBehaviour> behaviours = objects.Where(o => o.activeSelf)
                 .SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList();
-            foreach (MonoBehaviour behaviour in behaviours.Where(Running))
+            foreach (MonoBehaviour behaviour in behaviours.Where(b => !b.started && Running(b)))
             {
-                if (!behaviour.started)
-                {
-                    behaviour.started = true;
-                    if (Call(behaviour, "Start") is IEnumerator routine)
-                        StartCoroutine(behaviour, routine);
-                    if (!Running(behaviour))
-                        continue;
-                }
-                Call(behaviour, "Update");
+                behaviour.started = true;
+                if (Call(behaviour, "Start") is IEnumerator routine)
+                    StartCoroutine(behaviour, routine);
             }
+            foreach (MonoBehaviour behaviour in behaviours.Where(b => b.started && Running(b)))
+                Call(behaviour, "Update");
 
             foreach (Routine routine in routines.ToList())
                 if (routine.lastFrame != frame && time >= routine.wakeAt)
