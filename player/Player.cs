@@ -47,7 +47,7 @@ static class Player
                 Engine.LoadLevel(words[1]);
                 break;
             case "add":
-                GameObject gameObject = Engine.Find(words[1]) ?? new GameObject(words[1]);
+                GameObject gameObject = NamedOrNew(words[1]);
                 foreach (Type type in words.Skip(2).Select(ComponentType).ToList())
                     Engine.Add(gameObject, type);
                 break;
@@ -73,13 +73,13 @@ static class Player
                 Engine.Release(Enum.Parse<KeyCode>(words[1]));
                 break;
             case "hit":
-                Engine.Hit(Named(words[1]), Other(words[2]));
+                Engine.Hit(Named(words[1]), NamedOrNew(words[2]));
                 break;
             case "enter":
-                Engine.Enter(Named(words[1]), Other(words[2]));
+                Engine.Enter(Named(words[1]), NamedOrNew(words[2]));
                 break;
             case "exit":
-                Engine.Exit(Named(words[1]), Other(words[2]));
+                Engine.Exit(Named(words[1]), NamedOrNew(words[2]));
                 break;
             case "show":
                 Show(words[1].Split('.'));
@@ -202,8 +202,9 @@ static class Player
         return Engine.Find(name) ?? throw new ArgumentException("unknown object " + name);
     }
 
-    // The object a collision or trigger is against: a bare one when the scene has none.
-    static GameObject Other(string name)
+    // The scene's object of that name, or a new bare one: what `add` adds to, and what a
+    // collision or trigger is against.
+    static GameObject NamedOrNew(string name)
     {
         return Engine.Find(name) ?? new GameObject(name);
     }

@@ -29,12 +29,12 @@ public class CarSelectTests : Scene
         Cars(0);
         Button<sagok>("Sag");
         Button<solok>("Sol");
-        string[] colourButtons = { "kirmizi", "CarColorTurquoiseButton", "yesil", "CarColorPurpleButton", "pembe", "mavi", "CarColorYellowButton", "kahve", "gri" };
+        Type[] colourButtons = { typeof(kirmizi), typeof(CarColorTurquoiseButton), typeof(yesil), typeof(CarColorPurpleButton), typeof(pembe), typeof(mavi), typeof(CarColorYellowButton), typeof(kahve), typeof(gri) };
         var hide = Add<car5renkkapat>("Renkler");
         for (int code = 1; code <= 9; code++)
         {
             Add<GUITexture>("Renk" + code);
-            Engine.Add(Obj("Renk" + code), typeof(splash).Assembly.GetType(colourButtons[code - 1]));
+            Engine.Add(Obj("Renk" + code), colourButtons[code - 1]);
             typeof(car5renkkapat).GetField("renk" + code).SetValue(hide, Obj("Renk" + code));
         }
         hide.WarningObject = Obj("Uyari");
