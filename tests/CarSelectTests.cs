@@ -110,14 +110,15 @@ public class CarSelectTests : Scene
             Frames(1);
             Engine.Touch(TouchPhase.Moved, x - 5, y);
             Frames(1);
-            Engine.Touch(TouchPhase.Moved, x - 5, y - 3);
+            // A 2 px drift back right turns nothing back.
+            Engine.Touch(TouchPhase.Moved, x - 3, y - 3);
             Frames(1);
             Assert.Equal(358, Obj("Araba2").transform.eulerAngles.y, 3);
             Assert.Equal(359, Obj("Araba2").transform.eulerAngles.z, 3);
             Assert.Equal(0, Obj("Araba1").transform.eulerAngles.y);
 
             // Back the other way: y and z turn up again.
-            Engine.Touch(TouchPhase.Moved, x, y + 3);
+            Engine.Touch(TouchPhase.Moved, x + 3, y + 3);
             Frames(1);
             Assert.Equal(0, Obj("Araba2").transform.eulerAngles.y, 3);
             Assert.Equal(0, Obj("Araba2").transform.eulerAngles.z, 3);

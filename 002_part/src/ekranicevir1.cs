@@ -54,11 +54,11 @@ public class ekranicevir1 : MonoBehaviour {
 							debu = obje.transform.eulerAngles;
 							debu.y=uu;
 							obje.transform.eulerAngles = debu; 
-							// This moves the anchor past the finger. With First.x 100 and Last.x
-							// 95, y drops by 2 and First.x becomes 92, a difference of -3. Moving
-							// 2 px right then triggers the opposite turn, while continuing left
-							// needs Last.x below 88.
-							FirstTouchPosition.x = LastTouchPosition.x-3;
+							// The anchor stays on the same side of the finger. With First.x 100 and
+							// Last.x 95, y drops by 2 and First.x becomes 98, a difference of 3.
+							// Continuing left needs Last.x below 94, while a turn back right needs
+							// it above 102.
+							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
@@ -68,8 +68,8 @@ public class ekranicevir1 : MonoBehaviour {
 							bix.y=kx;
 							obje.transform.eulerAngles = bix; 
 							// This mirrors the left case. With First.x 100 and Last.x 105, First.x
-							// becomes 108, a difference of +3.
-							FirstTouchPosition.x = LastTouchPosition.x+3;
+							// becomes 102, a difference of -3.
+							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						// Vertical uses a smaller threshold, 2 px, and turns z by 1 degree per
@@ -81,7 +81,7 @@ public class ekranicevir1 : MonoBehaviour {
 							pos = obje.transform.eulerAngles;
 							pos.z=a;
 							obje.transform.eulerAngles = pos; 
-							// Unlike x, the anchor stays on the same side. With First.y 100 and
+							// As with x, the anchor stays on the same side. With First.y 100 and
 							// Last.y 97, First.y becomes 98. Another downward turn needs Last.y
 							// below 96, and an upward one needs it above 100.
 							FirstTouchPosition.y = LastTouchPosition.y+1; 
@@ -109,7 +109,7 @@ public class ekranicevir1 : MonoBehaviour {
 							debu = obje2.transform.eulerAngles;
 							debu.y=uu;
 							obje2.transform.eulerAngles = debu; 
-							FirstTouchPosition.x = LastTouchPosition.x-3;
+							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
@@ -118,7 +118,7 @@ public class ekranicevir1 : MonoBehaviour {
 							bix = obje2.transform.eulerAngles;
 							bix.y=kx;
 							obje2.transform.eulerAngles = bix; 
-							FirstTouchPosition.x = LastTouchPosition.x+3;
+							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						
@@ -152,7 +152,7 @@ public class ekranicevir1 : MonoBehaviour {
 							debu = obje3.transform.eulerAngles;
 							debu.y=uu;
 							obje3.transform.eulerAngles = debu; 
-							FirstTouchPosition.x = LastTouchPosition.x-3;
+							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
@@ -161,7 +161,7 @@ public class ekranicevir1 : MonoBehaviour {
 							bix = obje3.transform.eulerAngles;
 							bix.y=kx;
 							obje3.transform.eulerAngles = bix; 
-							FirstTouchPosition.x = LastTouchPosition.x+3;
+							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						if(FirstTouchPosition.y-LastTouchPosition.y>2)
@@ -194,7 +194,7 @@ public class ekranicevir1 : MonoBehaviour {
 							debu = obje4.transform.eulerAngles;
 							debu.y=uu;
 							obje4.transform.eulerAngles = debu; 
-							FirstTouchPosition.x = LastTouchPosition.x-3;
+							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
@@ -203,7 +203,7 @@ public class ekranicevir1 : MonoBehaviour {
 							bix = obje4.transform.eulerAngles;
 							bix.y=kx;
 							obje4.transform.eulerAngles = bix; 
-							FirstTouchPosition.x = LastTouchPosition.x+3;
+							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						if(FirstTouchPosition.y-LastTouchPosition.y>2)
@@ -236,7 +236,7 @@ public class ekranicevir1 : MonoBehaviour {
 						debu = obje5.transform.eulerAngles;
 						debu.y=uu;
 						obje5.transform.eulerAngles = debu; 
-						FirstTouchPosition.x = LastTouchPosition.x-3;
+						FirstTouchPosition.x = LastTouchPosition.x+3;
 					}
 					else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 					{
@@ -245,7 +245,7 @@ public class ekranicevir1 : MonoBehaviour {
 						bix = obje5.transform.eulerAngles;
 						bix.y=kx;
 						obje5.transform.eulerAngles = bix; 
-						FirstTouchPosition.x = LastTouchPosition.x+3;
+						FirstTouchPosition.x = LastTouchPosition.x-3;
 					}
 					
 					if(FirstTouchPosition.y-LastTouchPosition.y>2)

@@ -51,17 +51,17 @@ public class ekranicevir2 : MonoBehaviour
 					{
 						LastTouch = t.position;
 						// Sideways steps are 2 degrees around Y. With origin 100 and touch 95, the
-						// gap of 5 turns the object and the origin becomes 92. Going on left then
-						// needs the touch at 87 or less, while turning back right fires at 97.
+						// gap of 5 turns the object and the origin becomes 98. Going on left then
+						// needs the touch below 94, while turning back right needs it above 102.
 						if(TouchOrigin.x - LastTouch.x > 4)
 						{
 							obje.transform.eulerAngles -= new Vector3(0, 2, 0);
-							TouchOrigin.x = LastTouch.x - 3;
+							TouchOrigin.x = LastTouch.x + 3;
 						}
 						else if(TouchOrigin.x - LastTouch.x < -4)
 						{
 							obje.transform.eulerAngles += new Vector3(0, 2, 0);
-							TouchOrigin.x = LastTouch.x + 3;
+							TouchOrigin.x = LastTouch.x - 3;
 						}
 						
 						// Tilt steps are 1 degree around Z with a threshold of 2 pixels. With
@@ -85,12 +85,12 @@ public class ekranicevir2 : MonoBehaviour
 						if(TouchOrigin.x - LastTouch.x > 4)
 						{
 							obje2.transform.eulerAngles -= new Vector3(0, 2, 0);
-							TouchOrigin.x = LastTouch.x - 3;
+							TouchOrigin.x = LastTouch.x + 3;
 						}
 						else if(TouchOrigin.x - LastTouch.x < -4)
 						{
 							obje2.transform.eulerAngles += new Vector3(0, 2, 0);
-							TouchOrigin.x = LastTouch.x + 3;
+							TouchOrigin.x = LastTouch.x - 3;
 						}
 						
 						if(TouchOrigin.y - LastTouch.y > 2)
@@ -111,12 +111,12 @@ public class ekranicevir2 : MonoBehaviour
 						if(TouchOrigin.x - LastTouch.x > 4)
 						{
 							obje3.transform.eulerAngles -= new Vector3(0, 2, 0);
-							TouchOrigin.x = LastTouch.x - 3;
+							TouchOrigin.x = LastTouch.x + 3;
 						}
 						else if(TouchOrigin.x - LastTouch.x < -4)
 						{
 							obje3.transform.eulerAngles += new Vector3(0, 2, 0);
-							TouchOrigin.x = LastTouch.x + 3;
+							TouchOrigin.x = LastTouch.x - 3;
 						}
 						
 						if(TouchOrigin.y - LastTouch.y > 2)
@@ -137,12 +137,12 @@ public class ekranicevir2 : MonoBehaviour
 						if(TouchOrigin.x - LastTouch.x > 4)
 						{
 							obje4.transform.eulerAngles -= new Vector3(0, 2, 0);
-							TouchOrigin.x = LastTouch.x - 3;
+							TouchOrigin.x = LastTouch.x + 3;
 						}
 						else if(TouchOrigin.x - LastTouch.x < -4)
 						{
 							obje4.transform.eulerAngles += new Vector3(0, 2, 0);
-							TouchOrigin.x = LastTouch.x + 3;
+							TouchOrigin.x = LastTouch.x - 3;
 						}
 						
 						if(TouchOrigin.y - LastTouch.y > 2)
@@ -163,12 +163,12 @@ public class ekranicevir2 : MonoBehaviour
 						if(TouchOrigin.x - LastTouch.x > 4)
 						{
 							obje5.transform.eulerAngles -= new Vector3(0, 2, 0);
-							TouchOrigin.x = LastTouch.x - 3;
+							TouchOrigin.x = LastTouch.x + 3;
 						}
 						else if(TouchOrigin.x - LastTouch.x < -4)
 						{
 							obje5.transform.eulerAngles += new Vector3(0, 2, 0);
-							TouchOrigin.x = LastTouch.x + 3;
+							TouchOrigin.x = LastTouch.x - 3;
 						}
 						
 						if(TouchOrigin.y - LastTouch.y > 2)

@@ -54,10 +54,10 @@ public class ekranicevir3 : MonoBehaviour {
 							debu = obje.transform.eulerAngles;
 							debu.y=uu;
 							obje.transform.eulerAngles = debu; 
-							// The anchor jumps to the far side. With First.x 50 and Last.x 45,
-							// First.x becomes 42, a difference of -3. A 2 px move back right turns
-							// the other way, while continuing left needs 7 px more.
-							FirstTouchPosition.x = LastTouchPosition.x-3;
+							// The anchor stays on the same side. With First.x 50 and Last.x 45,
+							// First.x becomes 48, a difference of 3. Continuing left needs Last.x
+							// below 44, while a turn back right needs it above 52.
+							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
@@ -66,8 +66,8 @@ public class ekranicevir3 : MonoBehaviour {
 							bix = obje.transform.eulerAngles;
 							bix.y=kx;
 							obje.transform.eulerAngles = bix; 
-							// With First.x 50 and Last.x 55, First.x becomes 58.
-							FirstTouchPosition.x = LastTouchPosition.x+3;
+							// With First.x 50 and Last.x 55, First.x becomes 52.
+							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						// Past 2 px vertically, z turns by 1 degree.
@@ -105,7 +105,7 @@ public class ekranicevir3 : MonoBehaviour {
 							debu = obje2.transform.eulerAngles;
 							debu.y=uu;
 							obje2.transform.eulerAngles = debu; 
-							FirstTouchPosition.x = LastTouchPosition.x-3;
+							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
@@ -114,7 +114,7 @@ public class ekranicevir3 : MonoBehaviour {
 							bix = obje2.transform.eulerAngles;
 							bix.y=kx;
 							obje2.transform.eulerAngles = bix; 
-							FirstTouchPosition.x = LastTouchPosition.x+3;
+							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						
@@ -148,7 +148,7 @@ public class ekranicevir3 : MonoBehaviour {
 							debu = obje3.transform.eulerAngles;
 							debu.y=uu;
 							obje3.transform.eulerAngles = debu; 
-							FirstTouchPosition.x = LastTouchPosition.x-3;
+							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
@@ -157,7 +157,7 @@ public class ekranicevir3 : MonoBehaviour {
 							bix = obje3.transform.eulerAngles;
 							bix.y=kx;
 							obje3.transform.eulerAngles = bix; 
-							FirstTouchPosition.x = LastTouchPosition.x+3;
+							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						if(FirstTouchPosition.y-LastTouchPosition.y>2)
@@ -190,7 +190,7 @@ public class ekranicevir3 : MonoBehaviour {
 							debu = obje4.transform.eulerAngles;
 							debu.y=uu;
 							obje4.transform.eulerAngles = debu; 
-							FirstTouchPosition.x = LastTouchPosition.x-3;
+							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
@@ -199,7 +199,7 @@ public class ekranicevir3 : MonoBehaviour {
 							bix = obje4.transform.eulerAngles;
 							bix.y=kx;
 							obje4.transform.eulerAngles = bix; 
-							FirstTouchPosition.x = LastTouchPosition.x+3;
+							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						if(FirstTouchPosition.y-LastTouchPosition.y>2)
@@ -232,7 +232,7 @@ public class ekranicevir3 : MonoBehaviour {
 						debu = obje5.transform.eulerAngles;
 						debu.y=uu;
 						obje5.transform.eulerAngles = debu; 
-						FirstTouchPosition.x = LastTouchPosition.x-3;
+						FirstTouchPosition.x = LastTouchPosition.x+3;
 					}
 					else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 					{
@@ -241,7 +241,7 @@ public class ekranicevir3 : MonoBehaviour {
 						bix = obje5.transform.eulerAngles;
 						bix.y=kx;
 						obje5.transform.eulerAngles = bix; 
-						FirstTouchPosition.x = LastTouchPosition.x+3;
+						FirstTouchPosition.x = LastTouchPosition.x-3;
 					}
 					
 					if(FirstTouchPosition.y-LastTouchPosition.y>2)

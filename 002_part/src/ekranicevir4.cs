@@ -56,19 +56,19 @@ public class ekranicevir4 : MonoBehaviour
                         Vector3 angles = obje.transform.eulerAngles;
                         angles.y -= 2;
                         obje.transform.eulerAngles = angles;
-                        // The reference is pulled to 3 px behind the finger rather than onto it,
-                        // so a steady drag keeps firing every frame. For example, with the start
-                        // at 100 and the finger at 95, the car turns and the start becomes 92;
-                        // with the finger still at 95 the gap is now -3, which is inside the dead
-                        // zone.
-                        TouchStartPosition.x = LastTouchPosition.x - 3;
+                        // The reference is pulled to 3 px behind the finger, on the side the drag
+                        // came from, so 2 px more of the same drag turns again while a small
+                        // wobble back does not. For example, with the start at 100 and the finger
+                        // at 95, the car turns and the start becomes 98; with the finger still at
+                        // 95 the gap is now 3, which is inside the dead zone.
+                        TouchStartPosition.x = LastTouchPosition.x + 3;
                     }
                     else if (TouchStartPosition.x - LastTouchPosition.x < -4)
                     {
                         Vector3 angles = obje.transform.eulerAngles;
                         angles.y += 2;
                         obje.transform.eulerAngles = angles;
-                        TouchStartPosition.x = LastTouchPosition.x + 3;
+                        TouchStartPosition.x = LastTouchPosition.x - 3;
                     }
                     // The vertical axis uses a tighter 2 px threshold and a 1-degree step, so
                     // tilting is finer than turning.
@@ -99,14 +99,14 @@ public class ekranicevir4 : MonoBehaviour
                         Vector3 angles = obje2.transform.eulerAngles;
                         angles.y -= 2;
                         obje2.transform.eulerAngles = angles;
-                        TouchStartPosition.x = LastTouchPosition.x - 3;
+                        TouchStartPosition.x = LastTouchPosition.x + 3;
                     }
                     else if (TouchStartPosition.x - LastTouchPosition.x < -4)
                     {
                         Vector3 angles = obje2.transform.eulerAngles;
                         angles.y += 2;
                         obje2.transform.eulerAngles = angles;
-                        TouchStartPosition.x = LastTouchPosition.x + 3;
+                        TouchStartPosition.x = LastTouchPosition.x - 3;
                     }
                     if (TouchStartPosition.y - LastTouchPosition.y > 2)
                     {
@@ -131,14 +131,14 @@ public class ekranicevir4 : MonoBehaviour
                         Vector3 angles = obje3.transform.eulerAngles;
                         angles.y -= 2;
                         obje3.transform.eulerAngles = angles;
-                        TouchStartPosition.x = LastTouchPosition.x - 3;
+                        TouchStartPosition.x = LastTouchPosition.x + 3;
                     }
                     else if (TouchStartPosition.x - LastTouchPosition.x < -4)
                     {
                         Vector3 angles = obje3.transform.eulerAngles;
                         angles.y += 2;
                         obje3.transform.eulerAngles = angles;
-                        TouchStartPosition.x = LastTouchPosition.x + 3;
+                        TouchStartPosition.x = LastTouchPosition.x - 3;
                     }
                     if (TouchStartPosition.y - LastTouchPosition.y > 2)
                     {
@@ -163,14 +163,14 @@ public class ekranicevir4 : MonoBehaviour
                         Vector3 angles = obje4.transform.eulerAngles;
                         angles.y -= 2;
                         obje4.transform.eulerAngles = angles;
-                        TouchStartPosition.x = LastTouchPosition.x - 3;
+                        TouchStartPosition.x = LastTouchPosition.x + 3;
                     }
                     else if (TouchStartPosition.x - LastTouchPosition.x < -4)
                     {
                         Vector3 angles = obje4.transform.eulerAngles;
                         angles.y += 2;
                         obje4.transform.eulerAngles = angles;
-                        TouchStartPosition.x = LastTouchPosition.x + 3;
+                        TouchStartPosition.x = LastTouchPosition.x - 3;
                     }
                     if (TouchStartPosition.y - LastTouchPosition.y > 2)
                     {
@@ -195,14 +195,14 @@ public class ekranicevir4 : MonoBehaviour
                         Vector3 angles = obje5.transform.eulerAngles;
                         angles.y -= 2;
                         obje5.transform.eulerAngles = angles;
-                        TouchStartPosition.x = LastTouchPosition.x - 3;
+                        TouchStartPosition.x = LastTouchPosition.x + 3;
                     }
                     else if (TouchStartPosition.x - LastTouchPosition.x < -4)
                     {
                         Vector3 angles = obje5.transform.eulerAngles;
                         angles.y += 2;
                         obje5.transform.eulerAngles = angles;
-                        TouchStartPosition.x = LastTouchPosition.x + 3;
+                        TouchStartPosition.x = LastTouchPosition.x - 3;
                     }
                     if (TouchStartPosition.y - LastTouchPosition.y > 2)
                     {
