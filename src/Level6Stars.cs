@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// This class shows the saved star count (1 to 3) for level 6. Any other stored value shows the

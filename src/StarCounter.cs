@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -26,7 +25,7 @@ public class StarCounter : MonoBehaviour
                 sayisi += stars;
             }
         }
-        guiText.text = RuntimeServices.op_Addition(sayisi, " ");
+        guiText.text = sayisi + " ";
     }
 
     public virtual void Update()

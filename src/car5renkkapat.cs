@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// This hides all nine colour buttons while car type 5 is selected and shows them for any other
