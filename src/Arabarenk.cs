@@ -24,39 +24,39 @@ public class Arabarenk : MonoBehaviour
 		bool flag = true;
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).kirmizi1 == flag)
 		{
-			((Renderer)gameObject.renderer).material.color = (Color32)new Color32((byte)142, (byte)0, (byte)0, (byte)255);
+			gameObject.renderer.material.color = new Color32(142, 0, 0, 255);
 		}
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).TurquoiseSelected == flag)
 		{
-			((Renderer)gameObject.renderer).material.color = (Color32)new Color32((byte)0, (byte)98, (byte)156, (byte)255);
+			gameObject.renderer.material.color = new Color32(0, 98, 156, 255);
 		}
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).yesil3 == flag)
 		{
-			((Renderer)gameObject.renderer).material.color = (Color32)new Color32((byte)19, (byte)94, (byte)0, (byte)255);
+			gameObject.renderer.material.color = new Color32(19, 94, 0, 255);
 		}
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).PurpleSelected == flag)
 		{
-			((Renderer)gameObject.renderer).material.color = (Color32)new Color32((byte)120, (byte)0, (byte)117, (byte)255);
+			gameObject.renderer.material.color = new Color32(120, 0, 117, 255);
 		}
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).pembe5 == flag)
 		{
-			((Renderer)gameObject.renderer).material.color = (Color32)new Color32((byte)197, (byte)0, (byte)159, (byte)255);
+			gameObject.renderer.material.color = new Color32(197, 0, 159, 255);
 		}
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).mavi6 == flag)
 		{
-			((Renderer)gameObject.renderer).material.color = (Color32)new Color32((byte)17, (byte)0, (byte)142, (byte)255);
+			gameObject.renderer.material.color = new Color32(17, 0, 142, 255);
 		}
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).sari7 == flag)
 		{
-			((Renderer)gameObject.renderer).material.color = (Color32)new Color32((byte)167, (byte)155, (byte)0, (byte)255);
+			gameObject.renderer.material.color = new Color32(167, 155, 0, 255);
 		}
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).kahverengi8 == flag)
 		{
-			((Renderer)gameObject.renderer).material.color = (Color32)new Color32((byte)112, (byte)44, (byte)0, (byte)255);
+			gameObject.renderer.material.color = new Color32(112, 44, 0, 255);
 		}
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).GraySelected == flag)
 		{
-			((Renderer)gameObject.renderer).material.color = (Color32)new Color32((byte)114, (byte)114, (byte)114, (byte)255);
+			gameObject.renderer.material.color = new Color32(114, 114, 114, 255);
 		}
 	}
 }

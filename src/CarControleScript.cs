@@ -85,10 +85,10 @@ public class CarControleScript : MonoBehaviour
         }
         // rpm / 60 gives revolutions per second, and * 360 * deltaTime gives the degrees turned
         // this frame. For example, 120 rpm turns 12 degrees at a 0.016 s frame.
-        this.wheelFLTrans.Rotate(0, 0, this.wheelFL.rpm / 60 * -360 * UnityEngine.Time.deltaTime);
-        this.wheelFRTrans.Rotate(0, 0, this.wheelFR.rpm / 60 * -360 * UnityEngine.Time.deltaTime);
-        this.wheelRRTrans.Rotate(0, 0, this.wheelRR.rpm / 60 * -360 * UnityEngine.Time.deltaTime);
-        this.wheelRLTrans.Rotate(0, 0, this.wheelRL.rpm / 60 * -360 * UnityEngine.Time.deltaTime);
+        this.wheelFLTrans.Rotate(0, 0, this.wheelFL.rpm / 60 * -360 * Time.deltaTime);
+        this.wheelFRTrans.Rotate(0, 0, this.wheelFR.rpm / 60 * -360 * Time.deltaTime);
+        this.wheelRRTrans.Rotate(0, 0, this.wheelRR.rpm / 60 * -360 * Time.deltaTime);
+        this.wheelRLTrans.Rotate(0, 0, this.wheelRL.rpm / 60 * -360 * Time.deltaTime);
         float frontLeftSteer = this.wheelFL.steerAngle;
         Vector3 frontLeftAngles = this.wheelFLTrans.localEulerAngles;
         // The y angle is overwritten with steerAngle rather than added to it, so the steering

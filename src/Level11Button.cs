@@ -14,11 +14,11 @@ public class Level11Button : MonoBehaviour
     /// </summary>
     public virtual void Start()
     {
-        ((Component)this).guiTexture.pixelInset = new Rect((float)(-Screen.width) / 3.428f, (float)(-Screen.width / 8), (float)(Screen.width / 12), (float)(Screen.width / 12));
+        guiTexture.pixelInset = new Rect(-Screen.width / 3.428f, -Screen.width / 8, Screen.width / 12, Screen.width / 12);
         if (PlayerPrefs.GetInt("kilitsiz11") != 1)
-            ((Component)this).guiTexture.texture = (Texture)kilitli;
+            guiTexture.texture = kilitli;
         if (PlayerPrefs.GetInt("kilitsiz11") == 1)
-            ((Component)this).guiTexture.texture = (Texture)kilitsiz;
+            guiTexture.texture = kilitsiz;
 
     }
 
@@ -29,7 +29,7 @@ public class Level11Button : MonoBehaviour
     public virtual void OnMouseDown()
     {
         if (PlayerPrefs.GetInt("kilitsiz11") == 1)
-            ((Component)this).guiTexture.color = (Color)new Color32((byte)79, (byte)79, (byte)79, (byte)128);
+            guiTexture.color = new Color32(79, 79, 79, 128);
     }
 
     public virtual void OnMouseUp()

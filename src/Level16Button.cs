@@ -15,7 +15,7 @@ public class Level16Button : MonoBehaviour
     /// </summary>
     public virtual void Start()
     {
-        ((Component)this).guiTexture.pixelInset = new Rect((float)(-Screen.width) / 3.428f, (float)Screen.width / 6.315f, (float)(Screen.width / 12), (float)(Screen.width / 12));
+        guiTexture.pixelInset = new Rect(-Screen.width / 3.428f, Screen.width / 6.315f, Screen.width / 12, Screen.width / 12);
     }
 
     /// <summary>
@@ -26,10 +26,10 @@ public class Level16Button : MonoBehaviour
         // At exactly 35 stars both checks match. The unlocked image wins only because the second
         // check runs after this one, so keep this order.
         if (PlayerPrefs.GetInt("kilitsiz16") != 1 || ((StarCounter)yildizsayi.GetComponent(typeof(StarCounter))).sayisi <= 35)
-            ((Component)this).guiTexture.texture = (Texture)kilitli;
+            guiTexture.texture = kilitli;
         if (PlayerPrefs.GetInt("kilitsiz16") == 1)
             if (((StarCounter)yildizsayi.GetComponent(typeof(StarCounter))).sayisi == 35 || ((StarCounter)yildizsayi.GetComponent(typeof(StarCounter))).sayisi >= 35)
-                ((Component)this).guiTexture.texture = (Texture)kilitsiz;
+                guiTexture.texture = kilitsiz;
     }
 
     public virtual void OnMouseDown()
@@ -38,7 +38,7 @@ public class Level16Button : MonoBehaviour
         // on yildizsayi. The same rule gates the release below.
         if (PlayerPrefs.GetInt("kilitsiz16") == 1)
             if (((StarCounter)yildizsayi.GetComponent(typeof(StarCounter))).sayisi == 35 || ((StarCounter)yildizsayi.GetComponent(typeof(StarCounter))).sayisi >= 35)
-                ((Component)this).guiTexture.color = (Color)new Color32((byte)79, (byte)79, (byte)79, (byte)128);
+                guiTexture.color = new Color32(79, 79, 79, 128);
     }
 
     public virtual void OnMouseUp()

@@ -10,11 +10,11 @@ public class Level17Button : MonoBehaviour
 
     public virtual void Start()
     {
-        ((Component)this).guiTexture.pixelInset = new Rect(-Screen.width / 6, (float)Screen.width / 6.315f, (float)(Screen.width / 12), (float)(Screen.width / 12));
+        guiTexture.pixelInset = new Rect(-Screen.width / 6, Screen.width / 6.315f, Screen.width / 12, Screen.width / 12);
         if (PlayerPrefs.GetInt("kilitsiz17") != 1)
-            ((Component)this).guiTexture.texture = (Texture)kilitli;
+            guiTexture.texture = kilitli;
         if (PlayerPrefs.GetInt("kilitsiz17") == 1)
-            ((Component)this).guiTexture.texture = (Texture)kilitsiz;
+            guiTexture.texture = kilitsiz;
 
     }
 
@@ -25,7 +25,7 @@ public class Level17Button : MonoBehaviour
     public virtual void OnMouseDown()
     {
         if (PlayerPrefs.GetInt("kilitsiz17") == 1)
-            ((Component)this).guiTexture.color = (Color)new Color32((byte)79, (byte)79, (byte)79, (byte)128);
+            guiTexture.color = new Color32(79, 79, 79, 128);
     }
 
     public virtual void OnMouseUp()

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class Level45LockButton : UnityEngine.MonoBehaviour
+public class Level45LockButton : MonoBehaviour
 {
     public Texture2D kilitli;
     public Texture2D kilitsiz;
@@ -14,12 +14,12 @@ public class Level45LockButton : UnityEngine.MonoBehaviour
     {
         // The inset is sized from screen width only, so the button keeps its proportion across
         // devices. For example, at 1200 px wide it is 100×100 with x = 250 and y = -150.
-        this.guiTexture.pixelInset = new Rect((float) UnityEngine.Screen.width / 4.8f, (float) (-UnityEngine.Screen.width / 8), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(Screen.width / 4.8f, -Screen.width / 8, Screen.width / 12, Screen.width / 12);
         // Any value other than 1, including a missing key (read as 0), shows the locked texture.
         if (PlayerPrefs.GetInt("kilitsiz45") != 1)
-            this.guiTexture.texture = (UnityEngine.Texture) kilitli;
+            this.guiTexture.texture = kilitli;
         if (PlayerPrefs.GetInt("kilitsiz45") == 1)
-            this.guiTexture.texture = (UnityEngine.Texture) kilitsiz;
+            this.guiTexture.texture = kilitsiz;
         return;
     }
 
@@ -32,7 +32,7 @@ public class Level45LockButton : UnityEngine.MonoBehaviour
         // The pressed tint is applied only when unlocked, so a locked button gives no press
         // feedback.
         if (PlayerPrefs.GetInt("kilitsiz45") == 1)
-            this.guiTexture.color = (UnityEngine.Color) new Color32((byte) 79, (byte) 79, (byte) 79, (byte) 128);
+            this.guiTexture.color = new Color32(79, 79, 79, 128);
     }
 
     public virtual void OnMouseUp()

@@ -6,7 +6,7 @@ using UnityEngine;
 /// zero-star texture.
 /// </summary>
 [Serializable]
-public class Level45Stars : UnityEngine.MonoBehaviour
+public class Level45Stars : MonoBehaviour
 {
     public Texture2D sifir;
     public Texture2D OneStarTexture;
@@ -20,17 +20,17 @@ public class Level45Stars : UnityEngine.MonoBehaviour
     {
         // The width is one twelfth of the screen and the height one thirtieth. At 1200 px this
         // gives 100×40, with x = 250 and y ≈ -190.
-        this.guiTexture.pixelInset = new Rect((float) UnityEngine.Screen.width / 4.8f, (float) -UnityEngine.Screen.width / 6.315f, (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 30));
+        this.guiTexture.pixelInset = new Rect(Screen.width / 4.8f, -Screen.width / 6.315f, Screen.width / 12, Screen.width / 30);
         // A missing key reads as 0, and 0 or any value above 3 falls through to the zero-star
         // texture.
         if (PlayerPrefs.GetInt("yildizsayisibolum45") != 1 && PlayerPrefs.GetInt("yildizsayisibolum45") != 2 && PlayerPrefs.GetInt("yildizsayisibolum45") != 3)
-            this.guiTexture.texture = (UnityEngine.Texture) sifir;
+            this.guiTexture.texture = sifir;
         if (PlayerPrefs.GetInt("yildizsayisibolum45") == 1)
-            this.guiTexture.texture = (UnityEngine.Texture) OneStarTexture;
+            this.guiTexture.texture = OneStarTexture;
         if (PlayerPrefs.GetInt("yildizsayisibolum45") == 2)
-            this.guiTexture.texture = (UnityEngine.Texture) TwoStarTexture;
+            this.guiTexture.texture = TwoStarTexture;
         if (PlayerPrefs.GetInt("yildizsayisibolum45") == 3)
-            this.guiTexture.texture = (UnityEngine.Texture) ThreeStarTexture;
+            this.guiTexture.texture = ThreeStarTexture;
         return;
     }
 

@@ -6,7 +6,7 @@ using UnityEngine;
 /// zero-star texture.
 /// </summary>
 [Serializable]
-public class Level4Stars : UnityEngine.MonoBehaviour
+public class Level4Stars : MonoBehaviour
 {
     public Texture2D sifir;
     public Texture2D OneStarTexture;
@@ -18,18 +18,17 @@ public class Level4Stars : UnityEngine.MonoBehaviour
 
     public virtual void Start()
     {
-        // Integer division is done before the cast, so the offsets truncate. At 1000 px, 1000/12
-        // gives 83, not 83.33.
-        this.guiTexture.pixelInset = new Rect((float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 8), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 30));
+        // Integer division truncates the offsets. At 1000 px, 1000/12 gives 83, not 83.33.
+        this.guiTexture.pixelInset = new Rect(Screen.width / 12, Screen.width / 8, Screen.width / 12, Screen.width / 30);
         // A missing key reads as 0, and 0 or any value outside 1 to 3 shows the zero-star texture.
         if (PlayerPrefs.GetInt("yildizsayisibolum4") != 1 && PlayerPrefs.GetInt("yildizsayisibolum4") != 2 && PlayerPrefs.GetInt("yildizsayisibolum4") != 3)
-            this.guiTexture.texture = (UnityEngine.Texture) sifir;
+            this.guiTexture.texture = sifir;
         if (PlayerPrefs.GetInt("yildizsayisibolum4") == 1)
-            this.guiTexture.texture = (UnityEngine.Texture) OneStarTexture;
+            this.guiTexture.texture = OneStarTexture;
         if (PlayerPrefs.GetInt("yildizsayisibolum4") == 2)
-            this.guiTexture.texture = (UnityEngine.Texture) TwoStarTexture;
+            this.guiTexture.texture = TwoStarTexture;
         if (PlayerPrefs.GetInt("yildizsayisibolum4") == 3)
-            this.guiTexture.texture = (UnityEngine.Texture) ThreeStarTexture;
+            this.guiTexture.texture = ThreeStarTexture;
         return;
     }
 

@@ -6,7 +6,7 @@ using UnityEngine;
 /// zero-star texture.
 /// </summary>
 [Serializable]
-public class Level6Stars : UnityEngine.MonoBehaviour
+public class Level6Stars : MonoBehaviour
 {
     public Texture2D sifir;
     public Texture2D OneStarTexture;
@@ -20,16 +20,16 @@ public class Level6Stars : UnityEngine.MonoBehaviour
     {
         // It starts the lower row on the left. At 1200 px, x ≈ -350 and y = -20, with the size
         // 100×40.
-        this.guiTexture.pixelInset = new Rect((float) -UnityEngine.Screen.width / 3.428f, (float) (-UnityEngine.Screen.width / 60), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 30));
+        this.guiTexture.pixelInset = new Rect(-Screen.width / 3.428f, -Screen.width / 60, Screen.width / 12, Screen.width / 30);
         // A missing key reads as 0, and any value outside 1 to 3 shows the zero-star texture.
         if (PlayerPrefs.GetInt("yildizsayisibolum6") != 1 && PlayerPrefs.GetInt("yildizsayisibolum6") != 2 && PlayerPrefs.GetInt("yildizsayisibolum6") != 3)
-            this.guiTexture.texture = (UnityEngine.Texture) sifir;
+            this.guiTexture.texture = sifir;
         if (PlayerPrefs.GetInt("yildizsayisibolum6") == 1)
-            this.guiTexture.texture = (UnityEngine.Texture) OneStarTexture;
+            this.guiTexture.texture = OneStarTexture;
         if (PlayerPrefs.GetInt("yildizsayisibolum6") == 2)
-            this.guiTexture.texture = (UnityEngine.Texture) TwoStarTexture;
+            this.guiTexture.texture = TwoStarTexture;
         if (PlayerPrefs.GetInt("yildizsayisibolum6") == 3)
-            this.guiTexture.texture = (UnityEngine.Texture) ThreeStarTexture;
+            this.guiTexture.texture = ThreeStarTexture;
         return;
     }
 

@@ -6,7 +6,7 @@ using UnityEngine;
 /// zero-star texture.
 /// </summary>
 [Serializable]
-public class Level7Stars : UnityEngine.MonoBehaviour
+public class Level7Stars : MonoBehaviour
 {
     public Texture2D sifir;
     public Texture2D OneStarTexture;
@@ -19,16 +19,16 @@ public class Level7Stars : UnityEngine.MonoBehaviour
     public virtual void Start()
     {
         // It is in the same row as level 6. At 1200 px, x = -200 and y = -20.
-        this.guiTexture.pixelInset = new Rect((float) (-UnityEngine.Screen.width / 6), (float) (-UnityEngine.Screen.width / 60), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 30));
+        this.guiTexture.pixelInset = new Rect(-Screen.width / 6, -Screen.width / 60, Screen.width / 12, Screen.width / 30);
         // A missing key reads as 0, and any value outside 1 to 3 shows the zero-star texture.
         if (PlayerPrefs.GetInt("yildizsayisibolum7") != 1 && PlayerPrefs.GetInt("yildizsayisibolum7") != 2 && PlayerPrefs.GetInt("yildizsayisibolum7") != 3)
-            this.guiTexture.texture = (UnityEngine.Texture) sifir;
+            this.guiTexture.texture = sifir;
         if (PlayerPrefs.GetInt("yildizsayisibolum7") == 1)
-            this.guiTexture.texture = (UnityEngine.Texture) OneStarTexture;
+            this.guiTexture.texture = OneStarTexture;
         if (PlayerPrefs.GetInt("yildizsayisibolum7") == 2)
-            this.guiTexture.texture = (UnityEngine.Texture) TwoStarTexture;
+            this.guiTexture.texture = TwoStarTexture;
         if (PlayerPrefs.GetInt("yildizsayisibolum7") == 3)
-            this.guiTexture.texture = (UnityEngine.Texture) ThreeStarTexture;
+            this.guiTexture.texture = ThreeStarTexture;
         return;
     }
 

@@ -14,9 +14,9 @@ public class LevelButton19 : MonoBehaviour
 
     public virtual void Start()
     {
-        // Inset at 1920 px wide: x = 160, y ≈ 304, size 160×160. Integer division truncates before
-        // the float cast, so 1000 px gives 83, not 83.33.
-        this.guiTexture.pixelInset = new Rect((float) (UnityEngine.Screen.width / 12), UnityEngine.Screen.width / 6.315f, (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        // Inset at 1920 px wide: x = 160, y ≈ 304, size 160×160. Integer division truncates, so
+        // 1000 px gives 83, not 83.33.
+        this.guiTexture.pixelInset = new Rect(Screen.width / 12, Screen.width / 6.315f, Screen.width / 12, Screen.width / 12);
         // GetInt returns 0 for a missing key, so a level never saved as unlocked shows the locked
         // picture.
         if (PlayerPrefs.GetInt("kilitsiz19") != 1)

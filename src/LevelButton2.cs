@@ -16,7 +16,7 @@ public class LevelButton2 : MonoBehaviour
     {
         // Same row as level 19 but left of centre: at 1920 px wide, x = -320, y ≈ 304, size 160.
         // The int divisions truncate, so odd widths shift it by under a pixel.
-        this.guiTexture.pixelInset = new Rect((float) (-UnityEngine.Screen.width / 6), UnityEngine.Screen.width / 6.315f, (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(-Screen.width / 6, Screen.width / 6.315f, Screen.width / 12, Screen.width / 12);
         // A missing key reads as 0, so the level stays locked until "kilitsiz2" is saved as
         // exactly 1.
         if (PlayerPrefs.GetInt("kilitsiz2") != 1)

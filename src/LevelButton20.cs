@@ -16,7 +16,7 @@ public class LevelButton20 : MonoBehaviour
     {
         // The float divisor keeps fractions here: at 1920 px wide, x = 400, y ≈ 304; the size uses
         // int division, giving 160.
-        this.guiTexture.pixelInset = new Rect(UnityEngine.Screen.width / 4.8f, UnityEngine.Screen.width / 6.315f, (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(Screen.width / 4.8f, Screen.width / 6.315f, Screen.width / 12, Screen.width / 12);
         // Any stored value other than 1, including the 0 returned for a missing key, counts as
         // locked.
         if (PlayerPrefs.GetInt("kilitsiz20") != 1)

@@ -16,7 +16,7 @@ public class LevelButton21 : MonoBehaviour
     {
         // Second row: at 1920 px wide, x ≈ -560, y = 32 (width/60), size 160. Only x uses a float
         // divisor; the rest truncate as ints.
-        this.guiTexture.pixelInset = new Rect(-UnityEngine.Screen.width / 3.428f, (float) (UnityEngine.Screen.width / 60), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(-Screen.width / 3.428f, Screen.width / 60, Screen.width / 12, Screen.width / 12);
         // A missing key returns 0, so the button starts locked until "kilitsiz21" equals 1.
         if (PlayerPrefs.GetInt("kilitsiz21") != 1)
         {

@@ -15,8 +15,8 @@ public class LevelButton22 : MonoBehaviour
     public virtual void Start()
     {
         // Second row: at 1920 px wide, x = -320, y = 32, size 160. All four values use int
-        // division, so fractions are dropped before the cast.
-        this.guiTexture.pixelInset = new Rect((float) (-UnityEngine.Screen.width / 6), (float) (UnityEngine.Screen.width / 60), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        // division, so fractions are dropped.
+        this.guiTexture.pixelInset = new Rect(-Screen.width / 6, Screen.width / 60, Screen.width / 12, Screen.width / 12);
         // A missing key returns 0, which shows the locked picture.
         if (PlayerPrefs.GetInt("kilitsiz22") != 1)
         {

@@ -16,7 +16,7 @@ public class LevelButton23 : MonoBehaviour
     {
         // Second row: at 1920 px wide, x = -80 (width/24), y = 32, size 160. The int divisions
         // truncate, so 1000 px gives -41, 16 and 83.
-        this.guiTexture.pixelInset = new Rect((float) (-UnityEngine.Screen.width / 24), (float) (UnityEngine.Screen.width / 60), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(-Screen.width / 24, Screen.width / 60, Screen.width / 12, Screen.width / 12);
         // The saved flag must be exactly 1; a missing key reads 0, which means locked.
         if (PlayerPrefs.GetInt("kilitsiz23") != 1)
         {

@@ -16,7 +16,7 @@ public class LevelButton24 : MonoBehaviour
     {
         // Second row: at 1920 px wide, x = 160, y = 32, size 160. It mirrors level 19's column,
         // one row lower.
-        this.guiTexture.pixelInset = new Rect((float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 60), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(Screen.width / 12, Screen.width / 60, Screen.width / 12, Screen.width / 12);
         // GetInt defaults to 0, so a level with no saved flag is shown locked.
         if (PlayerPrefs.GetInt("kilitsiz24") != 1)
         {

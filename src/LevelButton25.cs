@@ -16,7 +16,7 @@ public class LevelButton25 : MonoBehaviour
     {
         // Second row, rightmost: at 1920 px wide, x = 400 (width/4.8), y = 32, size 160. The float
         // divisor keeps fractions for x only.
-        this.guiTexture.pixelInset = new Rect(UnityEngine.Screen.width / 4.8f, (float) (UnityEngine.Screen.width / 60), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(Screen.width / 4.8f, Screen.width / 60, Screen.width / 12, Screen.width / 12);
         // A missing key reads 0, so the button stays locked until the flag is set to 1.
         if (PlayerPrefs.GetInt("kilitsiz25") != 1)
         {

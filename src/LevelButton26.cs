@@ -16,7 +16,7 @@ public class LevelButton26 : MonoBehaviour
     {
         // Third row, below centre: at 1920 px wide, x ≈ -560, y = -240 (width/8), size 160. All
         // but x truncate as ints.
-        this.guiTexture.pixelInset = new Rect(-UnityEngine.Screen.width / 3.428f, (float) (-UnityEngine.Screen.width / 8), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(-Screen.width / 3.428f, -Screen.width / 8, Screen.width / 12, Screen.width / 12);
         // Any value other than 1, including the 0 default for a missing key, shows locked.
         if (PlayerPrefs.GetInt("kilitsiz26") != 1)
         {

@@ -16,7 +16,7 @@ public class LevelButton27 : MonoBehaviour
     {
         // Third row: at 1920 px wide, x = -320, y = -240, size 160. The int divisions drop
         // fractions, so 1000 px gives -166, -125 and 83.
-        this.guiTexture.pixelInset = new Rect((float) (-UnityEngine.Screen.width / 6), (float) (-UnityEngine.Screen.width / 8), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(-Screen.width / 6, -Screen.width / 8, Screen.width / 12, Screen.width / 12);
         // A level never saved as unlocked reads 0 here and shows the locked picture.
         if (PlayerPrefs.GetInt("kilitsiz27") != 1)
         {

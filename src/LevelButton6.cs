@@ -7,7 +7,7 @@ public class LevelButton6 : MonoBehaviour {
     }
     public void  Start (){
         // At 1200 px wide the icon sits at (-350, 20), 100 px square.
-        guiTexture.pixelInset = new Rect ((-(Screen.width) / 3.428f), ((float)((Screen.width) / (60))), ((float)((Screen.width) / (12))), ((float)((Screen.width) / (12))));
+        guiTexture.pixelInset = new Rect (-Screen.width / 3.428f, Screen.width / 60, Screen.width / 12, Screen.width / 12);
         // A missing key reads as 0, so this level shows locked until saved as 1.
         if (PlayerPrefs.GetInt ("kilitsiz6") != 1) guiTexture.texture = kilitli;
         if (PlayerPrefs.GetInt ("kilitsiz6") == 1) guiTexture.texture = kilitsiz;
@@ -16,7 +16,7 @@ public class LevelButton6 : MonoBehaviour {
     }
     public void  OnMouseDown (){
         // Dims only when unlocked; nothing here restores the colour afterwards.
-        if (PlayerPrefs.GetInt ("kilitsiz6") == 1) guiTexture.color = new Color32 (((byte)(79)), ((byte)(79)), ((byte)(79)), ((byte)(128)));
+        if (PlayerPrefs.GetInt ("kilitsiz6") == 1) guiTexture.color = new Color32 (79, 79, 79, 128);
     }
     public void  OnMouseUp (){
         // Starts only from bolumsec; the level number is saved before loading1 is loaded.

@@ -6,8 +6,8 @@ public class LevelButton7 : MonoBehaviour {
     public LevelButton7 () {
     }
     public void  Start (){
-        // Integer division before the cast: at 1200 px this gives (-200, 20) and 100 px per side.
-        guiTexture.pixelInset = new Rect (((float)((-(Screen.width)) / (6))), ((float)((Screen.width) / (60))), ((float)((Screen.width) / (12))), ((float)((Screen.width) / (12))));
+        // Integer division: at 1200 px this gives (-200, 20) and 100 px per side.
+        guiTexture.pixelInset = new Rect (-Screen.width / 6, Screen.width / 60, Screen.width / 12, Screen.width / 12);
         // A missing key reads as 0, so the icon stays locked until the key holds 1.
         if (PlayerPrefs.GetInt ("kilitsiz7") != 1) guiTexture.texture = kilitli;
         if (PlayerPrefs.GetInt ("kilitsiz7") == 1) guiTexture.texture = kilitsiz;
@@ -16,7 +16,7 @@ public class LevelButton7 : MonoBehaviour {
     }
     public void  OnMouseDown (){
         // Dims only when unlocked; the tint is not reset on release.
-        if (PlayerPrefs.GetInt ("kilitsiz7") == 1) guiTexture.color = new Color32 (((byte)(79)), ((byte)(79)), ((byte)(79)), ((byte)(128)));
+        if (PlayerPrefs.GetInt ("kilitsiz7") == 1) guiTexture.color = new Color32 (79, 79, 79, 128);
     }
     public void  OnMouseUp (){
         // Saves level 7 for loading1, only from bolumsec and only when unlocked.

@@ -7,7 +7,7 @@ public class LevelButton8 : MonoBehaviour {
     }
     public void  Start (){
         // Integer division: at 1200 px the inset is (-50, 20) with 100 px sides.
-        guiTexture.pixelInset = new Rect (((float)((-(Screen.width)) / (24))), ((float)((Screen.width) / (60))), ((float)((Screen.width) / (12))), ((float)((Screen.width) / (12))));
+        guiTexture.pixelInset = new Rect (-Screen.width / 24, Screen.width / 60, Screen.width / 12, Screen.width / 12);
         // A missing key reads as 0, so the level shows locked until saved as 1.
         if (PlayerPrefs.GetInt ("kilitsiz8") != 1) guiTexture.texture = kilitli;
         if (PlayerPrefs.GetInt ("kilitsiz8") == 1) guiTexture.texture = kilitsiz;
@@ -16,7 +16,7 @@ public class LevelButton8 : MonoBehaviour {
     }
     public void  OnMouseDown (){
         // Only an unlocked button dims when pressed; nothing resets the colour.
-        if (PlayerPrefs.GetInt ("kilitsiz8") == 1) guiTexture.color = new Color32 (((byte)(79)), ((byte)(79)), ((byte)(79)), ((byte)(128)));
+        if (PlayerPrefs.GetInt ("kilitsiz8") == 1) guiTexture.color = new Color32 (79, 79, 79, 128);
     }
     public void  OnMouseUp (){
         // Level 8 is saved before loading1 loads, only from bolumsec when unlocked.

@@ -13,7 +13,7 @@ public class StarCounter : MonoBehaviour
     public virtual void Start()
     {
         // Scales with width only: a 1000-pixel screen gives a 50-pixel icon.
-        guiTexture.pixelInset = new Rect((float)((int)(Screen.width / 3)), Screen.width / 5.66f, (float)((int)(Screen.width / 20)), (float)((int)(Screen.width / 20)));
+        guiTexture.pixelInset = new Rect(Screen.width / 3, Screen.width / 5.66f, Screen.width / 20, Screen.width / 20);
         guiText.fontSize = (int)(Screen.width / 18.75f);
         guiText.pixelOffset = new Vector2(Screen.width / 2.553f, Screen.width / 4.379f);
         for (int level = 1; level <= 45; level++)

@@ -9,7 +9,7 @@ public class arkaplan : MonoBehaviour
   /// </summary>
   public virtual void Start()
   {
-    ((Component)this).guiTexture.pixelInset = new Rect((float)-Screen.width / 1.935f, (float)-Screen.width / 2.857f, (float)Screen.width / 0.96f, (float)Screen.width / 1.428f);
+    guiTexture.pixelInset = new Rect(-Screen.width / 1.935f, -Screen.width / 2.857f, Screen.width / 0.96f, Screen.width / 1.428f);
   }
 
   public virtual void Update()

@@ -6,7 +6,7 @@ using UnityEngine;
 /// car.
 /// </summary>
 [Serializable]
-public class car5renkkapat : UnityEngine.MonoBehaviour
+public class car5renkkapat : MonoBehaviour
 {
     public GameObject renk1;
     public GameObject renk2;

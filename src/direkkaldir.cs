@@ -32,7 +32,7 @@ public class direkkaldir : MonoBehaviour
 		{
 			sure -= 0.01f;
 		}
-		if ((double)sure <= 0.0 || (double)sure == 0.0)
+		if (sure <= 0 || sure == 0)
 		{
 			sure = 9;
 		}
@@ -52,42 +52,42 @@ public class direkkaldir : MonoBehaviour
 		Vector3 localEulerAngles2;
 		if (acik == flag)
 		{
-			num = ((Component)this).transform.localEulerAngles.z - 0.45f;
-			localEulerAngles = ((Component)this).transform.localEulerAngles;
+			num = transform.localEulerAngles.z - 0.45f;
+			localEulerAngles = transform.localEulerAngles;
 			float num3;
 			localEulerAngles.z = num3 = num;
 			Vector3 localEulerAngles3;
-			((Component)this).transform.localEulerAngles = localEulerAngles3 = localEulerAngles;
+			transform.localEulerAngles = localEulerAngles3 = localEulerAngles;
 		}
 		if (!acik)
 		{
-			num2 = ((Component)this).transform.localEulerAngles.z + 0.45f;
-			localEulerAngles2 = ((Component)this).transform.localEulerAngles;
+			num2 = transform.localEulerAngles.z + 0.45f;
+			localEulerAngles2 = transform.localEulerAngles;
 			float num4;
 			localEulerAngles2.z = num4 = num2;
 			Vector3 localEulerAngles3;
-			((Component)this).transform.localEulerAngles = localEulerAngles3 = localEulerAngles2;
+			transform.localEulerAngles = localEulerAngles3 = localEulerAngles2;
 		}
 		// localEulerAngles.z reads back in the range 0–360, so a negative turn wraps to around
 		// 359. This band snaps z onto 270 and acts as the end stop.
-		if (!(((Component)this).transform.localEulerAngles.z > 270f) && !(((Component)this).transform.localEulerAngles.z < 260f))
+		if (!(transform.localEulerAngles.z > 270f) && !(transform.localEulerAngles.z < 260f))
 		{
 			int num5 = 270;
-			Vector3 localEulerAngles4 = ((Component)this).transform.localEulerAngles;
+			Vector3 localEulerAngles4 = transform.localEulerAngles;
 			float num6;
 			localEulerAngles4.z = num6 = num5;
 			Vector3 localEulerAngles3;
-			((Component)this).transform.localEulerAngles = localEulerAngles3 = localEulerAngles4;
+			transform.localEulerAngles = localEulerAngles3 = localEulerAngles4;
 		}
 		// This band snaps z to exactly 0 when it lands within 1°, giving the other end stop.
-		if (!(((Component)this).transform.localEulerAngles.z < 0f) && !(((Component)this).transform.localEulerAngles.z > 1f))
+		if (!(transform.localEulerAngles.z < 0f) && !(transform.localEulerAngles.z > 1f))
 		{
 			int num7 = 0;
-			Vector3 localEulerAngles5 = ((Component)this).transform.localEulerAngles;
+			Vector3 localEulerAngles5 = transform.localEulerAngles;
 			float num8;
 			localEulerAngles5.z = num8 = num7;
 			Vector3 localEulerAngles3;
-			((Component)this).transform.localEulerAngles = localEulerAngles3 = localEulerAngles5;
+			transform.localEulerAngles = localEulerAngles3 = localEulerAngles5;
 		}
 	}
 }

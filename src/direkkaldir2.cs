@@ -23,11 +23,11 @@ public class direkkaldir2 : MonoBehaviour
 		bool flag = true;
 		if (((paused)pauss.GetComponent(typeof(paused))).bariyer == flag)
 		{
-			((Behaviour)(direkkaldir)((Component)this).GetComponent(typeof(direkkaldir))).enabled = true;
+			((direkkaldir)GetComponent(typeof(direkkaldir))).enabled = true;
 		}
 		if (!((paused)pauss.GetComponent(typeof(paused))).bariyer)
 		{
-			((Behaviour)(direkkaldir)((Component)this).GetComponent(typeof(direkkaldir))).enabled = false;
+			((direkkaldir)GetComponent(typeof(direkkaldir))).enabled = false;
 		}
 	}
 }

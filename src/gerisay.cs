@@ -20,7 +20,7 @@ public class gerisay : MonoBehaviour
         this.guiText.fontSize = (int)(Screen.width / 33.3f);
         // Screen.width / 600 is integer division, so this offset is 0 on any screen narrower than
         // 600 px.
-        this.guiText.pixelOffset = new Vector2((int)(-(Screen.width / 600)), Screen.width / 3.79f);
+        this.guiText.pixelOffset = new Vector2(-(Screen.width / 600), Screen.width / 3.79f);
     }
 
     public void Update()

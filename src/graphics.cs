@@ -6,7 +6,7 @@ using UnityEngine;
 /// high quality options.
 /// </summary>
 [Serializable]
-public class graphics : UnityEngine.MonoBehaviour
+public class graphics : MonoBehaviour
 {
     public GameObject baslik;
     public GameObject start;
@@ -23,11 +23,11 @@ public class graphics : UnityEngine.MonoBehaviour
     public virtual void Start()
     {
         // At 1200 px this is a 200×100 button at x = -100 and y ≈ -310.
-        this.guiTexture.pixelInset = new Rect((float) (-UnityEngine.Screen.width / 12), -UnityEngine.Screen.width / 3.87f, (float) (UnityEngine.Screen.width / 6), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(-Screen.width / 12, -Screen.width / 3.87f, Screen.width / 6, Screen.width / 12);
         // A "dil" value of 2 picks the Turkish texture. Any other value keeps the one assigned in
         // the editor.
         if (PlayerPrefs.GetInt("dil") == 2)
-            this.guiTexture.texture = (UnityEngine.Texture) tryama;
+            this.guiTexture.texture = tryama;
         return;
     }
 
@@ -37,7 +37,7 @@ public class graphics : UnityEngine.MonoBehaviour
 
     public virtual void OnMouseDown()
     {
-        this.guiTexture.color = (UnityEngine.Color) new Color32((byte) 79, (byte) 79, (byte) 79, (byte) 128);
+        this.guiTexture.color = new Color32(79, 79, 79, 128);
         return;
     }
 
@@ -45,7 +45,7 @@ public class graphics : UnityEngine.MonoBehaviour
     {
         // The tint is reset before the object is deactivated, so it looks unpressed when shown
         // again.
-        this.guiTexture.color = (UnityEngine.Color) new Color32((byte) 128, (byte) 128, (byte) 128, (byte) 128);
+        this.guiTexture.color = new Color32(128, 128, 128, 128);
         this.baslik.gameObject.SetActive(false);
         this.start.gameObject.SetActive(false);
         this.low.gameObject.SetActive(true);

@@ -5,7 +5,7 @@ using UnityEngine;
 /// This only holds preview and option references. It has no behaviour of its own.
 /// </summary>
 [Serializable]
-public class graphicsgoruntuler : UnityEngine.MonoBehaviour
+public class graphicsgoruntuler : MonoBehaviour
 {
     public GameObject PreviewObject1;
     public GameObject PreviewObject2;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class gri : UnityEngine.MonoBehaviour
+public class gri : MonoBehaviour
 {
     public gri()
     {
@@ -11,7 +11,7 @@ public class gri : UnityEngine.MonoBehaviour
     public virtual void Start()
     {
         // At 1200 px this is a 100×100 swatch at x ≈ 220 and y = 100.
-        this.guiTexture.pixelInset = new Rect((float) UnityEngine.Screen.width / 5.454f, (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(Screen.width / 5.454f, Screen.width / 12, Screen.width / 12, Screen.width / 12);
         return;
     }
 

@@ -9,18 +9,18 @@ public class high : MonoBehaviour {
     public high () {
     }
     public void  Start (){
-        guiTexture.pixelInset = new Rect (((float)((Screen.width) / (6))), ((float)((Screen.width) / (12))), ((float)((Screen.width) / (6))), ((float)((Screen.width) / (12))));
+        guiTexture.pixelInset = new Rect (Screen.width / 6, Screen.width / 12, Screen.width / 6, Screen.width / 12);
         // Language 2 swaps in the tryama texture once at start; later changes need a reload.
         if (PlayerPrefs.GetInt ("dil") == 2) guiTexture.texture = tryama;
     }
     public void  Update (){
         // Recomputed every frame so the highlight follows the saved quality even if another button
         // changes it.
-        if (PlayerPrefs.GetInt ("grafikseviye") == 3) guiTexture.color = new Color32 (((byte)(79)), ((byte)(79)), ((byte)(79)), ((byte)(128)));
-        else guiTexture.color = new Color32 (((byte)(128)), ((byte)(128)), ((byte)(128)), ((byte)(128)));
+        if (PlayerPrefs.GetInt ("grafikseviye") == 3) guiTexture.color = new Color32 (79, 79, 79, 128);
+        else guiTexture.color = new Color32 (128, 128, 128, 128);
         // Tests the colour just set, so this runs only when quality is 3; the previews are never
         // switched back from here.
-        if (guiTexture.color == (Color)new Color32 (((byte)(79)), ((byte)(79)), ((byte)(79)), ((byte)(128)))) {
+        if (guiTexture.color == new Color32 (79, 79, 79, 128)) {
             CarPreview3.gameObject.SetActive (true);
             CarPreview2.gameObject.SetActive (false);
             CarPreview1.gameObject.SetActive (false);

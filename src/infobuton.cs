@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class infobuton : UnityEngine.MonoBehaviour
+public class infobuton : MonoBehaviour
 {
     public infobuton()
     {
@@ -11,7 +11,7 @@ public class infobuton : UnityEngine.MonoBehaviour
     public virtual void Start()
     {
         // At 1200 px this is a 100×100 button at x ≈ -520 and y = 190.
-        this.guiTexture.pixelInset = new Rect((float) -UnityEngine.Screen.width / 2.307f, (float) UnityEngine.Screen.width / 6.315f, (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(-Screen.width / 2.307f, Screen.width / 6.315f, Screen.width / 12, Screen.width / 12);
     }
 
     public virtual void Update()
@@ -20,7 +20,7 @@ public class infobuton : UnityEngine.MonoBehaviour
 
     public virtual void OnMouseDown()
     {
-        this.guiTexture.color = (UnityEngine.Color) new Color32((byte) 79, (byte) 79, (byte) 79, (byte) 128);
+        this.guiTexture.color = new Color32(79, 79, 79, 128);
     }
 
     public virtual void OnMouseUp()

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class kahve : UnityEngine.MonoBehaviour
+public class kahve : MonoBehaviour
 {
     public kahve()
     {
@@ -11,7 +11,7 @@ public class kahve : UnityEngine.MonoBehaviour
     public virtual void Start()
     {
         // At 1200 px this is a 100×100 swatch at x = 448 and y = -140.
-        this.guiTexture.pixelInset = new Rect((float) UnityEngine.Screen.width / 2.678f, (float) -UnityEngine.Screen.width / 8.571f, (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(Screen.width / 2.678f, -Screen.width / 8.571f, Screen.width / 12, Screen.width / 12);
         return;
     }
 

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class kirmizi : UnityEngine.MonoBehaviour
+public class kirmizi : MonoBehaviour
 {
     public kirmizi()
     {
@@ -11,7 +11,7 @@ public class kirmizi : UnityEngine.MonoBehaviour
     public virtual void Start()
     {
         // It is in the same column as kahve but in the upper row, at y = 100 for 1200 px.
-        this.guiTexture.pixelInset = new Rect((float) UnityEngine.Screen.width / 2.678f, (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(Screen.width / 2.678f, Screen.width / 12, Screen.width / 12, Screen.width / 12);
         return;
     }
 

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class low : UnityEngine.MonoBehaviour
+public class low : MonoBehaviour
 {
     public GameObject PreviewObject3;
     public GameObject PreviewObject2;
@@ -16,9 +16,9 @@ public class low : UnityEngine.MonoBehaviour
     public virtual void Start()
     {
         // At 1200 px this is a 200×100 button at x = -400 and y = 100.
-        this.guiTexture.pixelInset = new Rect((float) (-UnityEngine.Screen.width / 3), (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 6), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(-Screen.width / 3, Screen.width / 12, Screen.width / 6, Screen.width / 12);
         if (PlayerPrefs.GetInt("dil") == 2)
-            this.guiTexture.texture = (UnityEngine.Texture) tryama;
+            this.guiTexture.texture = tryama;
         return;
     }
 
@@ -27,12 +27,12 @@ public class low : UnityEngine.MonoBehaviour
         // The tint is taken from the saved level each frame, so it matches the choice even when
         // made elsewhere.
         if (PlayerPrefs.GetInt("grafikseviye") == 1)
-            this.guiTexture.color = (UnityEngine.Color) new Color32((byte) 79, (byte) 79, (byte) 79, (byte) 128);
+            this.guiTexture.color = new Color32(79, 79, 79, 128);
         else
-            this.guiTexture.color = (UnityEngine.Color) new Color32((byte) 128, (byte) 128, (byte) 128, (byte) 128);
+            this.guiTexture.color = new Color32(128, 128, 128, 128);
         // The darker tint marks low as selected. It shows only the first preview and hides the
         // warning. The other states leave the previews to other scripts.
-        if (this.guiTexture.color == (UnityEngine.Color) new Color32((byte) 79, (byte) 79, (byte) 79, (byte) 128))
+        if (this.guiTexture.color == new Color32(79, 79, 79, 128))
         {
             this.PreviewObject3.gameObject.SetActive(false);
             this.PreviewObject2.gameObject.SetActive(false);

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class mavi : UnityEngine.MonoBehaviour
+public class mavi : MonoBehaviour
 {
     public mavi()
     {
@@ -11,7 +11,7 @@ public class mavi : UnityEngine.MonoBehaviour
     public virtual void Start()
     {
         // At 1200 px this is a 100×100 swatch at x ≈ 334 and y = -140.
-        this.guiTexture.pixelInset = new Rect((float) UnityEngine.Screen.width / 3.592f, (float) -UnityEngine.Screen.width / 8.571f, (float) (UnityEngine.Screen.width / 12), (float) (UnityEngine.Screen.width / 12));
+        this.guiTexture.pixelInset = new Rect(Screen.width / 3.592f, -Screen.width / 8.571f, Screen.width / 12, Screen.width / 12);
         return;
     }
 

@@ -23,11 +23,11 @@ public class xxxxFarlar : MonoBehaviour
 		bool flag = true;
 		if (((CarControleScript)araba.GetComponent(typeof(CarControleScript))).geri == flag)
 		{
-			((Renderer)gameObject.renderer).material.color = (Color32)new Color32((byte)191, (byte)0, (byte)0, (byte)1);
+			gameObject.renderer.material.color = new Color32(191, 0, 0, 1);
 		}
 		else
 		{
-			((Renderer)gameObject.renderer).material.color = Color.black;
+			gameObject.renderer.material.color = Color.black;
 		}
 	}
 }

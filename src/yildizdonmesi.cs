@@ -18,11 +18,11 @@ public class yildizdonmesi : MonoBehaviour
 
 	public virtual void Update()
 	{
-		float num = ((Component)this).transform.eulerAngles.y + 3;
-		Vector3 eulerAngles = ((Component)this).transform.eulerAngles;
+		float num = transform.eulerAngles.y + 3;
+		Vector3 eulerAngles = transform.eulerAngles;
 		float num2;
 		eulerAngles.y = num2 = num;
 		Vector3 eulerAngles2;
-		((Component)this).transform.eulerAngles = eulerAngles2 = eulerAngles;
+		transform.eulerAngles = eulerAngles2 = eulerAngles;
 	}
 }

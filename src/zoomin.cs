@@ -65,43 +65,43 @@ public class zoomin : MonoBehaviour
 		bool flag = true;
 		// The button is sized and placed from screen width alone. On a 960 px wide screen it is 64
 		// px square, with x = -960/2.1 ≈ -457 and y = 960/4.8 = 200.
-		guiTexture.pixelInset = new Rect((float)(-(float)Screen.width / 2.1f), (float)((float)Screen.width / 4.8f), (float)((int)Screen.width / 15), (float)((int)Screen.width / 15));
+		guiTexture.pixelInset = new Rect(-Screen.width / 2.1f, Screen.width / 4.8f, Screen.width / 15, Screen.width / 15);
 		// Each selected car starts on its second camera, so there is one step in and two steps
 		// out. If more than one SeatNSelected flag is true, every matching chain is reset.
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat1Selected == flag)
 		{
-			((Behaviour)kamera1).enabled = false;
-			((Behaviour)kamera2).enabled = true;
-			((Behaviour)kamera3).enabled = false;
-			((Behaviour)kamera4).enabled = false;
+			kamera1.enabled = false;
+			kamera2.enabled = true;
+			kamera3.enabled = false;
+			kamera4.enabled = false;
 		}
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat2Selected == flag)
 		{
-			((Behaviour)kamera1c2).enabled = false;
-			((Behaviour)kamera2c2).enabled = true;
-			((Behaviour)kamera3c2).enabled = false;
-			((Behaviour)kamera4c2).enabled = false;
+			kamera1c2.enabled = false;
+			kamera2c2.enabled = true;
+			kamera3c2.enabled = false;
+			kamera4c2.enabled = false;
 		}
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat3Selected == flag)
 		{
-			((Behaviour)kamera1c3).enabled = false;
-			((Behaviour)kamera2c3).enabled = true;
-			((Behaviour)kamera3c3).enabled = false;
-			((Behaviour)kamera4c3).enabled = false;
+			kamera1c3.enabled = false;
+			kamera2c3.enabled = true;
+			kamera3c3.enabled = false;
+			kamera4c3.enabled = false;
 		}
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat4Selected == flag)
 		{
-			((Behaviour)kamera1c4).enabled = false;
-			((Behaviour)kamera2c4).enabled = true;
-			((Behaviour)kamera3c4).enabled = false;
-			((Behaviour)kamera4c4).enabled = false;
+			kamera1c4.enabled = false;
+			kamera2c4.enabled = true;
+			kamera3c4.enabled = false;
+			kamera4c4.enabled = false;
 		}
 		if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat5Selected == flag)
 		{
-			((Behaviour)kamera1c5).enabled = false;
-			((Behaviour)kamera2c5).enabled = true;
-			((Behaviour)kamera3c5).enabled = false;
-			((Behaviour)kamera4c5).enabled = false;
+			kamera1c5.enabled = false;
+			kamera2c5.enabled = true;
+			kamera3c5.enabled = false;
+			kamera4c5.enabled = false;
 		}
 	}
 
@@ -122,96 +122,96 @@ public class zoomin : MonoBehaviour
 					// The checks run from the farthest camera inward, and else-if allows only one
 					// step per tap. With independent ifs, one tap would run 4 to 3 to 2 to 1 all
 					// in the same frame.
-					if (((Behaviour)kamera4).enabled == flag)
+					if (kamera4.enabled == flag)
 					{
-						((Behaviour)kamera3).enabled = true;
-						((Behaviour)kamera4).enabled = false;
+						kamera3.enabled = true;
+						kamera4.enabled = false;
 					}
-					else if (((Behaviour)kamera3).enabled == flag)
+					else if (kamera3.enabled == flag)
 					{
-						((Behaviour)kamera2).enabled = true;
-						((Behaviour)kamera3).enabled = false;
+						kamera2.enabled = true;
+						kamera3.enabled = false;
 					}
-					else if (((Behaviour)kamera2).enabled == flag)
+					else if (kamera2.enabled == flag)
 					{
-						((Behaviour)kamera1).enabled = true;
-						((Behaviour)kamera2).enabled = false;
+						kamera1.enabled = true;
+						kamera2.enabled = false;
 					}
 				}
 				if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat2Selected == flag)
 				{
 					guiTexture.texture = basinca;
-					if (((Behaviour)kamera4c2).enabled == flag)
+					if (kamera4c2.enabled == flag)
 					{
-						((Behaviour)kamera3c2).enabled = true;
-						((Behaviour)kamera4c2).enabled = false;
+						kamera3c2.enabled = true;
+						kamera4c2.enabled = false;
 					}
-					else if (((Behaviour)kamera3c2).enabled == flag)
+					else if (kamera3c2.enabled == flag)
 					{
-						((Behaviour)kamera2c2).enabled = true;
-						((Behaviour)kamera3c2).enabled = false;
+						kamera2c2.enabled = true;
+						kamera3c2.enabled = false;
 					}
-					else if (((Behaviour)kamera2c2).enabled == flag)
+					else if (kamera2c2.enabled == flag)
 					{
-						((Behaviour)kamera1c2).enabled = true;
-						((Behaviour)kamera2c2).enabled = false;
+						kamera1c2.enabled = true;
+						kamera2c2.enabled = false;
 					}
 				}
 				if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat3Selected == flag)
 				{
 					guiTexture.texture = basinca;
-					if (((Behaviour)kamera4c3).enabled == flag)
+					if (kamera4c3.enabled == flag)
 					{
-						((Behaviour)kamera3c3).enabled = true;
-						((Behaviour)kamera4c3).enabled = false;
+						kamera3c3.enabled = true;
+						kamera4c3.enabled = false;
 					}
-					else if (((Behaviour)kamera3c3).enabled == flag)
+					else if (kamera3c3.enabled == flag)
 					{
-						((Behaviour)kamera2c3).enabled = true;
-						((Behaviour)kamera3c3).enabled = false;
+						kamera2c3.enabled = true;
+						kamera3c3.enabled = false;
 					}
-					else if (((Behaviour)kamera2c3).enabled == flag)
+					else if (kamera2c3.enabled == flag)
 					{
-						((Behaviour)kamera1c3).enabled = true;
-						((Behaviour)kamera2c3).enabled = false;
+						kamera1c3.enabled = true;
+						kamera2c3.enabled = false;
 					}
 				}
 				if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat4Selected == flag)
 				{
 					guiTexture.texture = basinca;
-					if (((Behaviour)kamera4c4).enabled == flag)
+					if (kamera4c4.enabled == flag)
 					{
-						((Behaviour)kamera3c4).enabled = true;
-						((Behaviour)kamera4c4).enabled = false;
+						kamera3c4.enabled = true;
+						kamera4c4.enabled = false;
 					}
-					else if (((Behaviour)kamera3c4).enabled == flag)
+					else if (kamera3c4.enabled == flag)
 					{
-						((Behaviour)kamera2c4).enabled = true;
-						((Behaviour)kamera3c4).enabled = false;
+						kamera2c4.enabled = true;
+						kamera3c4.enabled = false;
 					}
-					else if (((Behaviour)kamera2c4).enabled == flag)
+					else if (kamera2c4.enabled == flag)
 					{
-						((Behaviour)kamera1c4).enabled = true;
-						((Behaviour)kamera2c4).enabled = false;
+						kamera1c4.enabled = true;
+						kamera2c4.enabled = false;
 					}
 				}
 				if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat5Selected == flag)
 				{
 					guiTexture.texture = basinca;
-					if (((Behaviour)kamera4c5).enabled == flag)
+					if (kamera4c5.enabled == flag)
 					{
-						((Behaviour)kamera3c5).enabled = true;
-						((Behaviour)kamera4c5).enabled = false;
+						kamera3c5.enabled = true;
+						kamera4c5.enabled = false;
 					}
-					else if (((Behaviour)kamera3c5).enabled == flag)
+					else if (kamera3c5.enabled == flag)
 					{
-						((Behaviour)kamera2c5).enabled = true;
-						((Behaviour)kamera3c5).enabled = false;
+						kamera2c5.enabled = true;
+						kamera3c5.enabled = false;
 					}
-					else if (((Behaviour)kamera2c5).enabled == flag)
+					else if (kamera2c5.enabled == flag)
 					{
-						((Behaviour)kamera1c5).enabled = true;
-						((Behaviour)kamera2c5).enabled = false;
+						kamera1c5.enabled = true;
+						kamera2c5.enabled = false;
 					}
 				}
 			}

@@ -65,7 +65,7 @@ public class zoomout : MonoBehaviour
 	{
 		// Same size and x as the zoom-in button, but lower down. On a 960 px screen, y = 960/8.33
 		// ≈ 115 against zoomin's 200, so the two buttons sit stacked.
-		guiTexture.pixelInset = new Rect((float)(-(float)Screen.width / 2.1f), (float)((float)Screen.width / 8.33f), (float)((int)Screen.width / 15), (float)((int)Screen.width / 15));
+		guiTexture.pixelInset = new Rect(-Screen.width / 2.1f, Screen.width / 8.33f, Screen.width / 15, Screen.width / 15);
 	}
 
 	public virtual void Update()
@@ -83,96 +83,96 @@ public class zoomout : MonoBehaviour
 					// The checks run from the closest camera outward, and else-if allows only one
 					// step per tap. Reordering them without else would cascade straight to camera
 					// 4.
-					if (((Behaviour)kamera1).enabled == flag)
+					if (kamera1.enabled == flag)
 					{
-						((Behaviour)kamera2).enabled = true;
-						((Behaviour)kamera1).enabled = false;
+						kamera2.enabled = true;
+						kamera1.enabled = false;
 					}
-					else if (((Behaviour)kamera2).enabled == flag)
+					else if (kamera2.enabled == flag)
 					{
-						((Behaviour)kamera3).enabled = true;
-						((Behaviour)kamera2).enabled = false;
+						kamera3.enabled = true;
+						kamera2.enabled = false;
 					}
-					else if (((Behaviour)kamera3).enabled == flag)
+					else if (kamera3.enabled == flag)
 					{
-						((Behaviour)kamera4).enabled = true;
-						((Behaviour)kamera3).enabled = false;
+						kamera4.enabled = true;
+						kamera3.enabled = false;
 					}
 				}
 				if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat2Selected == flag)
 				{
 					guiTexture.texture = basinca;
-					if (((Behaviour)kamera1c2).enabled == flag)
+					if (kamera1c2.enabled == flag)
 					{
-						((Behaviour)kamera2c2).enabled = true;
-						((Behaviour)kamera1c2).enabled = false;
+						kamera2c2.enabled = true;
+						kamera1c2.enabled = false;
 					}
-					else if (((Behaviour)kamera2c2).enabled == flag)
+					else if (kamera2c2.enabled == flag)
 					{
-						((Behaviour)kamera3c2).enabled = true;
-						((Behaviour)kamera2c2).enabled = false;
+						kamera3c2.enabled = true;
+						kamera2c2.enabled = false;
 					}
-					else if (((Behaviour)kamera3c2).enabled == flag)
+					else if (kamera3c2.enabled == flag)
 					{
-						((Behaviour)kamera4c2).enabled = true;
-						((Behaviour)kamera3c2).enabled = false;
+						kamera4c2.enabled = true;
+						kamera3c2.enabled = false;
 					}
 				}
 				if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat3Selected == flag)
 				{
 					guiTexture.texture = basinca;
-					if (((Behaviour)kamera1c3).enabled == flag)
+					if (kamera1c3.enabled == flag)
 					{
-						((Behaviour)kamera2c3).enabled = true;
-						((Behaviour)kamera1c3).enabled = false;
+						kamera2c3.enabled = true;
+						kamera1c3.enabled = false;
 					}
-					else if (((Behaviour)kamera2c3).enabled == flag)
+					else if (kamera2c3.enabled == flag)
 					{
-						((Behaviour)kamera3c3).enabled = true;
-						((Behaviour)kamera2c3).enabled = false;
+						kamera3c3.enabled = true;
+						kamera2c3.enabled = false;
 					}
-					else if (((Behaviour)kamera3c3).enabled == flag)
+					else if (kamera3c3.enabled == flag)
 					{
-						((Behaviour)kamera4c3).enabled = true;
-						((Behaviour)kamera3c3).enabled = false;
+						kamera4c3.enabled = true;
+						kamera3c3.enabled = false;
 					}
 				}
 				if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat4Selected == flag)
 				{
 					guiTexture.texture = basinca;
-					if (((Behaviour)kamera1c4).enabled == flag)
+					if (kamera1c4.enabled == flag)
 					{
-						((Behaviour)kamera2c4).enabled = true;
-						((Behaviour)kamera1c4).enabled = false;
+						kamera2c4.enabled = true;
+						kamera1c4.enabled = false;
 					}
-					else if (((Behaviour)kamera2c4).enabled == flag)
+					else if (kamera2c4.enabled == flag)
 					{
-						((Behaviour)kamera3c4).enabled = true;
-						((Behaviour)kamera2c4).enabled = false;
+						kamera3c4.enabled = true;
+						kamera2c4.enabled = false;
 					}
-					else if (((Behaviour)kamera3c4).enabled == flag)
+					else if (kamera3c4.enabled == flag)
 					{
-						((Behaviour)kamera4c4).enabled = true;
-						((Behaviour)kamera3c4).enabled = false;
+						kamera4c4.enabled = true;
+						kamera3c4.enabled = false;
 					}
 				}
 				if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat5Selected == flag)
 				{
 					guiTexture.texture = basinca;
-					if (((Behaviour)kamera1c5).enabled == flag)
+					if (kamera1c5.enabled == flag)
 					{
-						((Behaviour)kamera2c5).enabled = true;
-						((Behaviour)kamera1c5).enabled = false;
+						kamera2c5.enabled = true;
+						kamera1c5.enabled = false;
 					}
-					else if (((Behaviour)kamera2c5).enabled == flag)
+					else if (kamera2c5.enabled == flag)
 					{
-						((Behaviour)kamera3c5).enabled = true;
-						((Behaviour)kamera2c5).enabled = false;
+						kamera3c5.enabled = true;
+						kamera2c5.enabled = false;
 					}
-					else if (((Behaviour)kamera3c5).enabled == flag)
+					else if (kamera3c5.enabled == flag)
 					{
-						((Behaviour)kamera4c5).enabled = true;
-						((Behaviour)kamera3c5).enabled = false;
+						kamera4c5.enabled = true;
+						kamera3c5.enabled = false;
 					}
 				}
 			}
