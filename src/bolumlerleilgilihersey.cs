@@ -153,11 +153,9 @@ public class bolumlerleilgilihersey : MonoBehaviour
 	/// </summary>
 	public virtual void Update ()
 	{
-		// Each partN == içşek test is equivalent to testing partN itself.
-		bool içşek = true;
 		// Turning a page's objects on and the other pages' off each frame keeps exactly the
 		// current page visible.
-		if (part1 == içşek) 
+		if (part1) 
 		{
 			guiTexture.texture = birinci;
 			LevelObject1.gameObject.SetActive(true);
@@ -194,7 +192,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 			LevelObject14.gameObject.SetActive(false);
 			LevelObject15.gameObject.SetActive(false);
 		}
-		if (part2 == içşek) 
+		if (part2) 
 		{
 			guiTexture.texture = ikinci;
 			LevelObject16.gameObject.SetActive(true);
@@ -231,7 +229,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 			LevelObject29.gameObject.SetActive(false);
 			LevelObject30.gameObject.SetActive(false);
 		}
-		if (part3 == içşek) 
+		if (part3) 
 		{
 			guiTexture.texture = ucuncu;
 			LevelObject31.gameObject.SetActive(true);
@@ -269,7 +267,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 			LevelObject45.gameObject.SetActive(false);
 		}
 		// Level 1 needs no saved key. Its marker shows whenever page one is shown.
-		if (part1 == içşek) 
+		if (part1) 
 		{
 			LevelStar1.gameObject.SetActive(true);
 		}
@@ -279,7 +277,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		}
 		// PlayerPrefs.GetInt returns 0 for a missing key, so a level never saved as unlocked
 		// counts as locked. Only the exact value 1 marks it unlocked.
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz2") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz2") == 1) 
 		{
 			LevelStar2.gameObject.SetActive(true);
 		}
@@ -287,7 +285,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar2.gameObject.SetActive(false);
 		}
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz3") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz3") == 1) 
 		{
 			LevelStar3.gameObject.SetActive(true);
 		}
@@ -295,7 +293,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar3.gameObject.SetActive(false);
 		}
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz4") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz4") == 1) 
 		{
 			LevelStar4.gameObject.SetActive(true);
 		}
@@ -303,7 +301,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar4.gameObject.SetActive(false);
 		}
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz5") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz5") == 1) 
 		{
 			LevelStar5.gameObject.SetActive(true);
 		}
@@ -311,7 +309,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar5.gameObject.SetActive(false);
 		}
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz6") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz6") == 1) 
 		{
 			LevelStar6.gameObject.SetActive(true);
 		}
@@ -319,7 +317,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar6.gameObject.SetActive(false);
 		}
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz7") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz7") == 1) 
 		{
 			LevelStar7.gameObject.SetActive(true);
 		}
@@ -327,7 +325,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar7.gameObject.SetActive(false);
 		}
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz8") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz8") == 1) 
 		{
 			LevelStar8.gameObject.SetActive(true);
 		}
@@ -335,7 +333,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar8.gameObject.SetActive(false);
 		}
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz9") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz9") == 1) 
 		{
 			LevelStar9.gameObject.SetActive(true);
 		}
@@ -343,7 +341,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar9.gameObject.SetActive(false);
 		}
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz10") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz10") == 1) 
 		{
 			LevelStar10.gameObject.SetActive(true);
 		}
@@ -351,7 +349,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar10.gameObject.SetActive(false);
 		}
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz11") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz11") == 1) 
 		{
 			LevelStar11.gameObject.SetActive(true);
 		}
@@ -359,7 +357,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar11.gameObject.SetActive(false);
 		}
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz12") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz12") == 1) 
 		{
 			LevelStar12.gameObject.SetActive(true);
 		}
@@ -367,7 +365,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar12.gameObject.SetActive(false);
 		}
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz13") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz13") == 1) 
 		{
 			LevelStar13.gameObject.SetActive(true);
 		}
@@ -375,7 +373,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar13.gameObject.SetActive(false);
 		}
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz14") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz14") == 1) 
 		{
 			LevelStar14.gameObject.SetActive(true);
 		}
@@ -383,7 +381,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar14.gameObject.SetActive(false);
 		}
-		if (part1 == içşek && PlayerPrefs.GetInt ("kilitsiz15") == 1) 
+		if (part1 && PlayerPrefs.GetInt ("kilitsiz15") == 1) 
 		{
 			LevelStar15.gameObject.SetActive(true);
 		}
@@ -393,7 +391,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		}
 		// Level 16 opens page two. Its marker needs both the saved unlock and at least 35
 		// collected stars, so an unlock without enough stars still shows as locked.
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz16") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz16") == 1) 
 		{
 			// The == 35 test is already covered by >= 35. The condition is simply "at least 35".
 			if(StarCounterObject.GetComponent <StarCounter>().sayisi == 35|| StarCounterObject.GetComponent <StarCounter>().sayisi >=35)
@@ -411,7 +409,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		}
 		// Levels 17-30 check only their saved key and the page. They do not repeat the 35-star
 		// gate.
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz17") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz17") == 1) 
 		{
 			LevelStar17.gameObject.SetActive(true);
 		}
@@ -419,7 +417,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar17.gameObject.SetActive(false);
 		}
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz18") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz18") == 1) 
 		{
 			LevelStar18.gameObject.SetActive(true);
 		}
@@ -428,7 +426,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 			LevelStar18.gameObject.SetActive(false);
 		}
 
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz19") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz19") == 1) 
 		{
 			LevelStar19.gameObject.SetActive(true);
 		}
@@ -436,7 +434,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar19.gameObject.SetActive(false);
 		}
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz20") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz20") == 1) 
 		{
 			LevelStar20.gameObject.SetActive(true);
 		}
@@ -444,7 +442,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar20.gameObject.SetActive(false);
 		}
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz21") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz21") == 1) 
 		{
 			LevelStar21.gameObject.SetActive(true);
 		}
@@ -452,7 +450,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar21.gameObject.SetActive(false);
 		}
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz22") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz22") == 1) 
 		{
 			LevelStar22.gameObject.SetActive(true);
 		}
@@ -460,7 +458,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar22.gameObject.SetActive(false);
 		}
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz23") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz23") == 1) 
 		{
 			LevelStar23.gameObject.SetActive(true);
 		}
@@ -468,7 +466,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar23.gameObject.SetActive(false);
 		}
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz24") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz24") == 1) 
 		{
 			LevelStar24.gameObject.SetActive(true);
 		}
@@ -476,7 +474,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar24.gameObject.SetActive(false);
 		}
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz25") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz25") == 1) 
 		{
 			LevelStar25.gameObject.SetActive(true);
 		}
@@ -484,7 +482,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar25.gameObject.SetActive(false);
 		}
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz26") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz26") == 1) 
 		{
 			LevelStar26.gameObject.SetActive(true);
 		}
@@ -492,7 +490,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar26.gameObject.SetActive(false);
 		}
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz27") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz27") == 1) 
 		{
 			LevelStar27.gameObject.SetActive(true);
 		}
@@ -500,7 +498,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar27.gameObject.SetActive(false);
 		}
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz28") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz28") == 1) 
 		{
 			LevelStar28.gameObject.SetActive(true);
 		}
@@ -508,7 +506,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar28.gameObject.SetActive(false);
 		}
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz29") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz29") == 1) 
 		{
 			LevelStar29.gameObject.SetActive(true);
 		}
@@ -516,7 +514,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar29.gameObject.SetActive(false);
 		}
-		if (part2 == içşek && PlayerPrefs.GetInt ("kilitsiz30") == 1) 
+		if (part2 && PlayerPrefs.GetInt ("kilitsiz30") == 1) 
 		{
 			LevelStar30.gameObject.SetActive(true);
 		}
@@ -526,7 +524,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		}
 		// Level 31 opens page three. It needs the saved unlock and at least 75 stars, in the same
 		// way level 16 needs 35.
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz31") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz31") == 1) 
 		{
 			if(StarCounterObject.GetComponent <StarCounter>().sayisi == 75 || StarCounterObject.GetComponent <StarCounter>().sayisi >= 75)
 			{
@@ -542,7 +540,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 			LevelStar31.gameObject.SetActive(false);
 		}
 		// Levels 32-45 check only their saved key and the page.
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz32") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz32") == 1) 
 		{
 			LevelStar32.gameObject.SetActive(true);
 		}
@@ -550,7 +548,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar32.gameObject.SetActive(false);
 		}
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz33") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz33") == 1) 
 		{
 			LevelStar33.gameObject.SetActive(true);
 		}
@@ -558,7 +556,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar33.gameObject.SetActive(false);
 		}
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz34") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz34") == 1) 
 		{
 			LevelStar34.gameObject.SetActive(true);
 		}
@@ -566,7 +564,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar34.gameObject.SetActive(false);
 		}
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz35") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz35") == 1) 
 		{
 			LevelStar35.gameObject.SetActive(true);
 		}
@@ -574,7 +572,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar35.gameObject.SetActive(false);
 		}
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz36") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz36") == 1) 
 		{
 			LevelStar36.gameObject.SetActive(true);
 		}
@@ -582,7 +580,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar36.gameObject.SetActive(false);
 		}
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz37") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz37") == 1) 
 		{
 			LevelStar37.gameObject.SetActive(true);
 		}
@@ -590,7 +588,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar37.gameObject.SetActive(false);
 		}
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz38") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz38") == 1) 
 		{
 			LevelStar38.gameObject.SetActive(true);
 		}
@@ -598,7 +596,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar38.gameObject.SetActive(false);
 		}
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz39") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz39") == 1) 
 		{
 			LevelStar39.gameObject.SetActive(true);
 		}
@@ -606,7 +604,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar39.gameObject.SetActive(false);
 		}
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz40") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz40") == 1) 
 		{
 			LevelStar40.gameObject.SetActive(true);
 		}
@@ -614,7 +612,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar40.gameObject.SetActive(false);
 		}
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz41") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz41") == 1) 
 		{
 			LevelStar41.gameObject.SetActive(true);
 		}
@@ -622,7 +620,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar41.gameObject.SetActive(false);
 		}
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz42") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz42") == 1) 
 		{
 			LevelStar42.gameObject.SetActive(true);
 		}
@@ -630,7 +628,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar42.gameObject.SetActive(false);
 		}
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz43") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz43") == 1) 
 		{
 			LevelStar43.gameObject.SetActive(true);
 		}
@@ -638,7 +636,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar43.gameObject.SetActive(false);
 		}
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz44") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz44") == 1) 
 		{
 			LevelStar44.gameObject.SetActive(true);
 		}
@@ -646,7 +644,7 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		{
 			LevelStar44.gameObject.SetActive(false);
 		}
-		if (part3 == içşek && PlayerPrefs.GetInt ("kilitsiz45") == 1) 
+		if (part3 && PlayerPrefs.GetInt ("kilitsiz45") == 1) 
 		{
 			LevelStar45.gameObject.SetActive(true);
 		}
@@ -657,21 +655,21 @@ public class bolumlerleilgilihersey : MonoBehaviour
 		// These two steps must stay in this order. The first can turn the warning on, and the
 		// second turns it off when the count is at least 35 or page two is not shown. At exactly
 		// 35 both conditions hold and the warning ends up hidden.
-		if (StarCounterObject.GetComponent <StarCounter>().sayisi <= 35 && part2 == içşek)
+		if (StarCounterObject.GetComponent <StarCounter>().sayisi <= 35 && part2)
 		{
 			Star35Warning.gameObject.SetActive(true);
 		}
-		if (StarCounterObject.GetComponent <StarCounter>().sayisi == 35 || StarCounterObject.GetComponent <StarCounter>().sayisi >=35 || part1 == içşek || part3 == içşek )
+		if (StarCounterObject.GetComponent <StarCounter>().sayisi == 35 || StarCounterObject.GetComponent <StarCounter>().sayisi >=35 || part1 || part3 )
 		{
 			Star35Warning.gameObject.SetActive(false);
 		}
 		// The same two-step order applies for 75 stars on page three. At exactly 75 the warning
 		// ends up hidden.
-		if (StarCounterObject.GetComponent <StarCounter>().sayisi <= 75 && part3 == içşek)
+		if (StarCounterObject.GetComponent <StarCounter>().sayisi <= 75 && part3)
 		{
 			Star75Warning.gameObject.SetActive(true);
 		}
-		if (StarCounterObject.GetComponent <StarCounter>().sayisi == 75 || StarCounterObject.GetComponent <StarCounter>().sayisi >= 75 || part1 == içşek || part2 == içşek)
+		if (StarCounterObject.GetComponent <StarCounter>().sayisi == 75 || StarCounterObject.GetComponent <StarCounter>().sayisi >= 75 || part1 || part2)
 		{
 			Star75Warning.gameObject.SetActive(false);
 		}	

@@ -75,7 +75,6 @@ public class butunislemler : MonoBehaviour
 	/// </summary>
 	public virtual void Update ()
 	{
-		bool içşek = true;
 		if (PlayerPrefs.GetInt ("grafikseviye") == 1)
 		{
 			grafik = 1;
@@ -129,7 +128,7 @@ public class butunislemler : MonoBehaviour
 		{
 			Seat5Selected = false;
 		}
-		if (Seat1Selected == içşek) 
+		if (Seat1Selected) 
 		{
 			Seat1Model.gameObject.SetActive(true);
 		} 
@@ -137,7 +136,7 @@ public class butunislemler : MonoBehaviour
 		{
 			Seat1Model.gameObject.SetActive(false);
 		}
-		if (Seat2Selected == içşek) 
+		if (Seat2Selected) 
 		{
 			Seat2Model.gameObject.SetActive(true);
 		} 
@@ -145,7 +144,7 @@ public class butunislemler : MonoBehaviour
 		{
 			Seat2Model.gameObject.SetActive(false);
 		}
-		if (Seat3Selected == içşek) 
+		if (Seat3Selected) 
 		{
 			Seat3Model.gameObject.SetActive(true);
 		} 
@@ -153,7 +152,7 @@ public class butunislemler : MonoBehaviour
 		{
 			Seat3Model.gameObject.SetActive(false);
 		}
-		if (Seat4Selected == içşek) 
+		if (Seat4Selected) 
 		{
 			Seat4Model.gameObject.SetActive(true);
 		} 
@@ -161,7 +160,7 @@ public class butunislemler : MonoBehaviour
 		{
 			Seat4Model.gameObject.SetActive(false);
 		}
-		if (Seat5Selected == içşek) 
+		if (Seat5Selected) 
 		{
 			Seat5Model.gameObject.SetActive(true);
 		} 

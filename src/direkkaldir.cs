@@ -25,7 +25,6 @@ public class direkkaldir : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// Values above 9.1 or below 0 stop the countdown, so setting sure outside that range from
 		// outside freezes the timer.
 		if (!(sure > 9.1f) && !(sure < 0))
@@ -50,7 +49,7 @@ public class direkkaldir : MonoBehaviour
 		Vector3 localEulerAngles;
 		float num2;
 		Vector3 localEulerAngles2;
-		if (acik == flag)
+		if (acik)
 		{
 			num = transform.localEulerAngles.z - 0.45f;
 			localEulerAngles = transform.localEulerAngles;

@@ -20,8 +20,7 @@ public class direkkaldir2 : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
-		if (((paused)pauss.GetComponent(typeof(paused))).bariyer == flag)
+		if (((paused)pauss.GetComponent(typeof(paused))).bariyer)
 		{
 			((direkkaldir)GetComponent(typeof(direkkaldir))).enabled = true;
 		}

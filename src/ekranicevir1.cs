@@ -18,7 +18,6 @@ public class ekranicevir1 : MonoBehaviour {
 	 guiTexture.pixelInset= new Rect (-Screen.width/2.6f,Screen.width/120,Screen.width/1.33f,Screen.width/3.52f); 
 	}
 	public void Update () {
-		bool ld=true;
 
 			// Every touch in the frame is checked, so two fingers inside buton2 both write the
 			// same First/Last fields.
@@ -42,7 +41,7 @@ public class ekranicevir1 : MonoBehaviour {
 					// The five flags are checked independently, not as else-if. If several are
 					// true, each object's block runs against the same shared anchor, so the first
 					// block may already have used up the movement.
-					if(butunis.GetComponent<butunislemler>().Seat1Selected==ld)
+					if(butunis.GetComponent<butunislemler>().Seat1Selected)
 					{
 						LastTouchPosition=Input.touches[i].position; 
 						// A horizontal offset over 4 px turns y by 2 degrees per step. One Moved
@@ -99,7 +98,7 @@ public class ekranicevir1 : MonoBehaviour {
 						}
 
 					}
-					if(butunis.GetComponent<butunislemler>().Seat2Selected==ld)
+					if(butunis.GetComponent<butunislemler>().Seat2Selected)
 					{
 						LastTouchPosition=Input.touches[i].position; 
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
@@ -142,7 +141,7 @@ public class ekranicevir1 : MonoBehaviour {
 						}
 
 					}
-					if(butunis.GetComponent<butunislemler>().Seat3Selected==ld)
+					if(butunis.GetComponent<butunislemler>().Seat3Selected)
 					{
 						LastTouchPosition=Input.touches[i].position; 
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
@@ -184,7 +183,7 @@ public class ekranicevir1 : MonoBehaviour {
 						}
 
 					}
-					if(butunis.GetComponent<butunislemler>().Seat4Selected==ld)
+					if(butunis.GetComponent<butunislemler>().Seat4Selected)
 					{
 						LastTouchPosition=Input.touches[i].position; 
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
@@ -226,7 +225,7 @@ public class ekranicevir1 : MonoBehaviour {
 						}
 
 					}
-				if(butunis.GetComponent<butunislemler>().Seat5Selected==ld)
+				if(butunis.GetComponent<butunislemler>().Seat5Selected)
 				{
 					LastTouchPosition=Input.touches[i].position; 
 					if(FirstTouchPosition.x-LastTouchPosition.x>4)

@@ -24,10 +24,6 @@ public class ekranicevir2 : MonoBehaviour
 	
 	public void Update()
 	{
-		// Each SeatNSelected flag is compared with this true value, so a block runs only when its
-		// flag is set.
-		var car2 = true;
-		
 		foreach (Touch t in Input.touches)
 		{
 			// A drag is anchored only if it starts on the button. Moves over the button still
@@ -47,7 +43,7 @@ public class ekranicevir2 : MonoBehaviour
 					// The five blocks are checked independently, so every selected object turns.
 					// They share TouchOrigin, so a later block sees the origin already moved by an
 					// earlier one.
-					if(butunis.GetComponent<butunislemler>().Seat1Selected == car2)
+					if(butunis.GetComponent<butunislemler>().Seat1Selected)
 					{
 						LastTouch = t.position;
 						// Sideways steps are 2 degrees around Y. With origin 100 and touch 95, the
@@ -79,7 +75,7 @@ public class ekranicevir2 : MonoBehaviour
 						}
 					}
 					
-					if(butunis.GetComponent<butunislemler>().Seat2Selected == car2)
+					if(butunis.GetComponent<butunislemler>().Seat2Selected)
 					{
 						LastTouch = t.position;
 						if(TouchOrigin.x - LastTouch.x > 4)
@@ -105,7 +101,7 @@ public class ekranicevir2 : MonoBehaviour
 						}
 					}
 					
-					if(butunis.GetComponent<butunislemler>().Seat3Selected == car2)
+					if(butunis.GetComponent<butunislemler>().Seat3Selected)
 					{
 						LastTouch = t.position;
 						if(TouchOrigin.x - LastTouch.x > 4)
@@ -131,7 +127,7 @@ public class ekranicevir2 : MonoBehaviour
 						}
 					}
 					
-					if(butunis.GetComponent<butunislemler>().Seat4Selected == car2)
+					if(butunis.GetComponent<butunislemler>().Seat4Selected)
 					{
 						LastTouch = t.position;
 						if(TouchOrigin.x - LastTouch.x > 4)
@@ -157,7 +153,7 @@ public class ekranicevir2 : MonoBehaviour
 						}
 					}
 					
-					if(butunis.GetComponent<butunislemler>().Seat5Selected == car2)
+					if(butunis.GetComponent<butunislemler>().Seat5Selected)
 					{
 						LastTouch = t.position;
 						if(TouchOrigin.x - LastTouch.x > 4)

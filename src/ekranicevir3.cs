@@ -18,7 +18,6 @@ public class ekranicevir3 : MonoBehaviour {
 	 guiTexture.pixelInset= new Rect (-Screen.width/6,-Screen.width/3.07f,Screen.width/2.857f,Screen.width/3); 
 	}
 	public void Update () {
-		bool ld=true;
 
 			// Every touch is checked, so several fingers inside buton2 overwrite the same anchor
 			// fields in turn.
@@ -42,7 +41,7 @@ public class ekranicevir3 : MonoBehaviour {
 					// The flags are independent ifs. When more than one is true, all those objects
 					// share one anchor, and the earlier block changes it before the later ones
 					// read it.
-					if(butunis.GetComponent<butunislemler>().Seat1Selected==ld)
+					if(butunis.GetComponent<butunislemler>().Seat1Selected)
 					{
 						LastTouchPosition=Input.touches[i].position; 
 						// Past 4 px horizontally, y turns by 2 degrees. At most one step happens
@@ -95,7 +94,7 @@ public class ekranicevir3 : MonoBehaviour {
 						}
 
 					}
-					if(butunis.GetComponent<butunislemler>().Seat2Selected==ld)
+					if(butunis.GetComponent<butunislemler>().Seat2Selected)
 					{
 						LastTouchPosition=Input.touches[i].position; 
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
@@ -138,7 +137,7 @@ public class ekranicevir3 : MonoBehaviour {
 						}
 
 					}
-					if(butunis.GetComponent<butunislemler>().Seat3Selected==ld)
+					if(butunis.GetComponent<butunislemler>().Seat3Selected)
 					{
 						LastTouchPosition=Input.touches[i].position; 
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
@@ -180,7 +179,7 @@ public class ekranicevir3 : MonoBehaviour {
 						}
 
 					}
-					if(butunis.GetComponent<butunislemler>().Seat4Selected==ld)
+					if(butunis.GetComponent<butunislemler>().Seat4Selected)
 					{
 						LastTouchPosition=Input.touches[i].position; 
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
@@ -222,7 +221,7 @@ public class ekranicevir3 : MonoBehaviour {
 						}
 
 					}
-				if(butunis.GetComponent<butunislemler>().Seat5Selected==ld)
+				if(butunis.GetComponent<butunislemler>().Seat5Selected)
 				{
 					LastTouchPosition=Input.touches[i].position; 
 					if(FirstTouchPosition.x-LastTouchPosition.x>4)

@@ -23,8 +23,7 @@ public class farlar2345 : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
-		if (((CarControleScript)araba.GetComponent(typeof(CarControleScript))).geri == flag)
+		if (((CarControleScript)araba.GetComponent(typeof(CarControleScript))).geri)
 		{
 			birincifar.gameObject.SetActive(true);
 			ikincifar.gameObject.SetActive(true);

@@ -14,10 +14,9 @@ public class sagakay : MonoBehaviour {
 		}
 
 		public virtual void Update () {
-						var part3 = true;
 				// Greyed out while the third page is shown, since there is nothing further to the
 				// right.
-				if((((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part3 == part3))
+				if((((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part3))
 					
 					guiTexture.color= new Color32(79,79,79,128);
 				
@@ -35,16 +34,15 @@ public class sagakay : MonoBehaviour {
 					
 		}
 		public virtual void OnMouseUp () {
-						var part3 = true;
 					guiTexture.color= new Color32(128,128,128,128);
 				// Checking part2 before part1 matters: reversed, one release would move from page
 				// 1 to page 2 and then on to page 3.
-				if((((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part2 == part3))
+				if((((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part2))
 					
 				{	((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part2 = false;
 						((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part3 = true;
 					}
-				if((((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part1 == part3))
+				if((((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part1))
 					
 				{	((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part1 = false;
 						((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part2 = true;

@@ -13,10 +13,9 @@ public class solakay : MonoBehaviour {
 		}
 
 		public virtual void Update () {
-						var part1 = true;
 				// Greyed out while the first page is shown, since there is nothing further to the
 				// left.
-				if((((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part1 == part1))
+				if((((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part1))
 					
 					guiTexture.color= new Color32(79,79,79,128);
 				
@@ -31,16 +30,15 @@ public class solakay : MonoBehaviour {
 					
 		}
 		public virtual void OnMouseUp () {
-						var part1 = true;
 					guiTexture.color= new Color32(128,128,128,128);
 				// Checking part2 before part3 matters: reversed, one release would move from page
 				// 3 to page 2 and then on to page 1.
-				if((((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part2 == part1))
+				if((((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part2))
 					
 				{	((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part2 = false;
 						((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part1 = true;
 					}
-				if((((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part3 == part1))
+				if((((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part3))
 					
 				{	((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part3 = false;
 						((bolumlerleilgilihersey)bolumleilgili.GetComponent(typeof(bolumlerleilgilihersey))).part2 = true;

@@ -20,8 +20,7 @@ public class xxxxFarlar : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
-		if (((CarControleScript)araba.GetComponent(typeof(CarControleScript))).geri == flag)
+		if (((CarControleScript)araba.GetComponent(typeof(CarControleScript))).geri)
 		{
 			gameObject.renderer.material.color = new Color32(191, 0, 0, 1);
 		}
