@@ -27,28 +27,24 @@ public class ekranicevir4 : MonoBehaviour
 
     public void Update()
     {
-        int index = 0;
-        Touch[] touches = Input.touches;
-        int count = touches.Length;
-
-        while (index < count)
+        foreach (Touch touch in Input.touches)
         {
             // A drag is tracked only if it starts inside buton2; the start point becomes the
             // reference that later moves are measured from.
-            if (touches[index].phase == TouchPhase.Began && this.buton2.HitTest(touches[index].position))
+            if (touch.phase == TouchPhase.Began && this.buton2.HitTest(touch.position))
             {
-                TouchStartPosition = touches[index].position;
-                LastTouchPosition = touches[index].position;
+                TouchStartPosition = touch.position;
+                LastTouchPosition = touch.position;
             }
             // Moves that leave buton2 are ignored, so dragging off the button stops the rotation
             // without resetting the reference point.
-            if (touches[index].phase == TouchPhase.Moved && this.buton2.HitTest(touches[index].position))
+            if (touch.phase == TouchPhase.Moved && this.buton2.HitTest(touch.position))
             {
                 // Every flag is checked on its own, so if more than one seat is selected, each
                 // selected car turns by the same drag.
                 if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat1Selected)
                 {
-                    LastTouchPosition = touches[index].position;
+                    LastTouchPosition = touch.position;
                     // A horizontal lead of more than 4 px turns the car 2 degrees per frame;
                     // smaller moves do nothing, which filters out finger jitter.
                     if (TouchStartPosition.x - LastTouchPosition.x > 4)
@@ -93,7 +89,7 @@ public class ekranicevir4 : MonoBehaviour
                 // thresholds or steps has to be made in all five blocks.
                 if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat2Selected)
                 {
-                    LastTouchPosition = touches[index].position;
+                    LastTouchPosition = touch.position;
                     if (TouchStartPosition.x - LastTouchPosition.x > 4)
                     {
                         Vector3 angles = obje2.transform.eulerAngles;
@@ -125,7 +121,7 @@ public class ekranicevir4 : MonoBehaviour
                 }
                 if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat3Selected)
                 {
-                    LastTouchPosition = touches[index].position;
+                    LastTouchPosition = touch.position;
                     if (TouchStartPosition.x - LastTouchPosition.x > 4)
                     {
                         Vector3 angles = obje3.transform.eulerAngles;
@@ -157,7 +153,7 @@ public class ekranicevir4 : MonoBehaviour
                 }
                 if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat4Selected)
                 {
-                    LastTouchPosition = touches[index].position;
+                    LastTouchPosition = touch.position;
                     if (TouchStartPosition.x - LastTouchPosition.x > 4)
                     {
                         Vector3 angles = obje4.transform.eulerAngles;
@@ -189,7 +185,7 @@ public class ekranicevir4 : MonoBehaviour
                 }
                 if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat5Selected)
                 {
-                    LastTouchPosition = touches[index].position;
+                    LastTouchPosition = touch.position;
                     if (TouchStartPosition.x - LastTouchPosition.x > 4)
                     {
                         Vector3 angles = obje5.transform.eulerAngles;
@@ -222,7 +218,6 @@ public class ekranicevir4 : MonoBehaviour
             }
             // The loop runs over every touch, so two fingers on the button both apply their
             // rotation in the same frame.
-            ++index;
         }
     }
 }

@@ -27,15 +27,11 @@ public class geributon : MonoBehaviour
 
     public void Update()
     {
-        int index = 0;
-        Touch[] touches = Input.touches;
-        int count = touches.Length;
-
-        while (index < count)
+        foreach (Touch touch in Input.touches)
         {
             // Only a Stationary touch counts as pressing. A finger that slides across the button
             // does not set or refresh geri.
-            if (touches[index].phase == TouchPhase.Stationary && this.buton1.HitTest(touches[index].position))
+            if (touch.phase == TouchPhase.Stationary && this.buton1.HitTest(touch.position))
             {
                 if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat1Selected)
                     ((CarControleScript)obje.GetComponent(typeof(CarControleScript))).geri = true;
@@ -49,7 +45,7 @@ public class geributon : MonoBehaviour
                     ((CarControleScript)obje5.GetComponent(typeof(CarControleScript))).geri = true;
                 this.guiTexture.texture = basinca;
             }
-            else if (touches[index].phase == TouchPhase.Ended)
+            else if (touch.phase == TouchPhase.Ended)
             {
                 if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat1Selected)
                     ((CarControleScript)obje.GetComponent(typeof(CarControleScript))).geri = false;
@@ -63,7 +59,6 @@ public class geributon : MonoBehaviour
                     ((CarControleScript)obje5.GetComponent(typeof(CarControleScript))).geri = false;
                 this.guiTexture.texture = birakinca;
             }
-            ++index;
         }
     }
 }

@@ -26,14 +26,10 @@ public class ileributon : MonoBehaviour
 
     public void Update()
     {
-        int index = 0;
-        Touch[] touches = Input.touches;
-        int count = touches.Length;
-
-        while (index < count)
+        foreach (Touch touch in Input.touches)
         {
             // Holding still on the button sets ileri. Movement on the button does not.
-            if (touches[index].phase == TouchPhase.Stationary && this.buton2.HitTest(touches[index].position))
+            if (touch.phase == TouchPhase.Stationary && this.buton2.HitTest(touch.position))
             {
                 if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat1Selected)
                     ((CarControleScript)obje.GetComponent(typeof(CarControleScript))).ileri = true;
@@ -47,7 +43,7 @@ public class ileributon : MonoBehaviour
                     ((CarControleScript)obje5.GetComponent(typeof(CarControleScript))).ileri = true;
                 this.guiTexture.texture = basinca;
             }
-            else if (touches[index].phase == TouchPhase.Ended)
+            else if (touch.phase == TouchPhase.Ended)
             {
                 if (((butunislemler)butunis.GetComponent(typeof(butunislemler))).Seat1Selected)
                     ((CarControleScript)obje.GetComponent(typeof(CarControleScript))).ileri = false;
@@ -61,7 +57,6 @@ public class ileributon : MonoBehaviour
                     ((CarControleScript)obje5.GetComponent(typeof(CarControleScript))).ileri = false;
                 this.guiTexture.texture = birakinca;
             }
-            ++index;
         }
     }
 }

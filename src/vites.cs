@@ -30,20 +30,15 @@ public class vites : MonoBehaviour
             this.guiTexture.texture = dvites;
         else
             this.guiTexture.texture = rvites;
-        int index = 0;
-        Touch[] touches = Input.touches;
-        int count = touches.Length;
-
-        while (index < count)
+        foreach (Touch touch in Input.touches)
         {
             // Only Began toggles the gear, so a held finger flips it once. Two fingers landing in
             // the same frame flip it twice and cancel out.
-            if (touches[index].phase == TouchPhase.Began && this.buton3.HitTest(touches[index].position))
+            if (touch.phase == TouchPhase.Began && this.buton3.HitTest(touch.position))
                 if (IsDriveGear)
                     IsDriveGear = false;
                 else
                     IsDriveGear = true;
-            ++index;
         }
     }
 }
