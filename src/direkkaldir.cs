@@ -45,48 +45,32 @@ public class direkkaldir : MonoBehaviour
 		{
 			acik = false;
 		}
-		float num;
-		Vector3 localEulerAngles;
-		float num2;
-		Vector3 localEulerAngles2;
 		if (acik)
 		{
-			num = transform.localEulerAngles.z - 0.45f;
-			localEulerAngles = transform.localEulerAngles;
-			float num3;
-			localEulerAngles.z = num3 = num;
-			Vector3 localEulerAngles3;
-			transform.localEulerAngles = localEulerAngles3 = localEulerAngles;
+			Vector3 localEulerAngles = transform.localEulerAngles;
+			localEulerAngles.z -= 0.45f;
+			transform.localEulerAngles = localEulerAngles;
 		}
 		if (!acik)
 		{
-			num2 = transform.localEulerAngles.z + 0.45f;
-			localEulerAngles2 = transform.localEulerAngles;
-			float num4;
-			localEulerAngles2.z = num4 = num2;
-			Vector3 localEulerAngles3;
-			transform.localEulerAngles = localEulerAngles3 = localEulerAngles2;
+			Vector3 localEulerAngles = transform.localEulerAngles;
+			localEulerAngles.z += 0.45f;
+			transform.localEulerAngles = localEulerAngles;
 		}
 		// localEulerAngles.z reads back in the range 0–360, so a negative turn wraps to around
 		// 359. This band snaps z onto 270 and acts as the end stop.
 		if (!(transform.localEulerAngles.z > 270f) && !(transform.localEulerAngles.z < 260f))
 		{
-			int num5 = 270;
-			Vector3 localEulerAngles4 = transform.localEulerAngles;
-			float num6;
-			localEulerAngles4.z = num6 = num5;
-			Vector3 localEulerAngles3;
-			transform.localEulerAngles = localEulerAngles3 = localEulerAngles4;
+			Vector3 localEulerAngles = transform.localEulerAngles;
+			localEulerAngles.z = 270;
+			transform.localEulerAngles = localEulerAngles;
 		}
 		// This band snaps z to exactly 0 when it lands within 1°, giving the other end stop.
 		if (!(transform.localEulerAngles.z < 0f) && !(transform.localEulerAngles.z > 1f))
 		{
-			int num7 = 0;
-			Vector3 localEulerAngles5 = transform.localEulerAngles;
-			float num8;
-			localEulerAngles5.z = num8 = num7;
-			Vector3 localEulerAngles3;
-			transform.localEulerAngles = localEulerAngles3 = localEulerAngles5;
+			Vector3 localEulerAngles = transform.localEulerAngles;
+			localEulerAngles.z = 0;
+			transform.localEulerAngles = localEulerAngles;
 		}
 	}
 }

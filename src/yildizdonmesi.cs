@@ -18,11 +18,8 @@ public class yildizdonmesi : MonoBehaviour
 
 	public virtual void Update()
 	{
-		float num = transform.eulerAngles.y + 3;
 		Vector3 eulerAngles = transform.eulerAngles;
-		float num2;
-		eulerAngles.y = num2 = num;
-		Vector3 eulerAngles2;
-		transform.eulerAngles = eulerAngles2 = eulerAngles;
+		eulerAngles.y += 3;
+		transform.eulerAngles = eulerAngles;
 	}
 }
