@@ -20,7 +20,6 @@ public class Level45LockButton : MonoBehaviour
             this.guiTexture.texture = kilitli;
         if (PlayerPrefs.GetInt("kilitsiz45") == 1)
             this.guiTexture.texture = kilitsiz;
-        return;
     }
 
     public virtual void Update()
@@ -44,7 +43,5 @@ public class Level45LockButton : MonoBehaviour
             PlayerPrefs.SetInt("bolumsayısı", 45);
             Application.LoadLevel("loading1");
         }
-
-        return;
     }
 }

@@ -31,7 +31,6 @@ public class Level45Stars : MonoBehaviour
             this.guiTexture.texture = TwoStarTexture;
         if (PlayerPrefs.GetInt("yildizsayisibolum45") == 3)
             this.guiTexture.texture = ThreeStarTexture;
-        return;
     }
 
     public virtual void Update()

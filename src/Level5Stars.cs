@@ -29,7 +29,6 @@ public class Level5Stars : MonoBehaviour
             this.guiTexture.texture = TwoStarTexture;
         if (PlayerPrefs.GetInt("yildizsayisibolum5") == 3)
             this.guiTexture.texture = ThreeStarTexture;
-        return;
     }
 
     public virtual void Update()

@@ -30,7 +30,6 @@ public class Level6Stars : MonoBehaviour
             this.guiTexture.texture = TwoStarTexture;
         if (PlayerPrefs.GetInt("yildizsayisibolum6") == 3)
             this.guiTexture.texture = ThreeStarTexture;
-        return;
     }
 
     public virtual void Update()

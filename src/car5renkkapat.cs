@@ -58,7 +58,5 @@ public class car5renkkapat : MonoBehaviour
             this.renk8.gameObject.SetActive(true);
             this.renk9.gameObject.SetActive(true);
         }
-
-        return;
     }
 }

@@ -28,7 +28,6 @@ public class graphics : MonoBehaviour
         // the editor.
         if (PlayerPrefs.GetInt("dil") == 2)
             this.guiTexture.texture = tryama;
-        return;
     }
 
     public virtual void Update()
@@ -38,7 +37,6 @@ public class graphics : MonoBehaviour
     public virtual void OnMouseDown()
     {
         this.guiTexture.color = new Color32(79, 79, 79, 128);
-        return;
     }
 
     public virtual void OnMouseUp()
@@ -55,6 +53,5 @@ public class graphics : MonoBehaviour
         this.dilsec.gameObject.SetActive(false);
         // The button disables itself last, after the other menu objects are switched.
         this.gameObject.SetActive(false);
-        return;
     }
 }

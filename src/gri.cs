@@ -12,7 +12,6 @@ public class gri : MonoBehaviour
     {
         // At 1200 px this is a 100×100 swatch at x ≈ 220 and y = 100.
         this.guiTexture.pixelInset = new Rect(Screen.width / 5.454f, Screen.width / 12, Screen.width / 12, Screen.width / 12);
-        return;
     }
 
     public virtual void Update()

@@ -17,7 +17,6 @@ public class info : MonoBehaviour
         // stays.
         if (PlayerPrefs.GetInt("dil") == 2)
             this.guiTexture.texture = tryama;
-        return;
     }
 
     public virtual void Update()

@@ -29,6 +29,5 @@ public class infobuton : MonoBehaviour
         // release here.
         if (Application.loadedLevelName == "bolumsec")
             Application.LoadLevel("info");
-        return;
     }
 }

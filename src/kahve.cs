@@ -12,7 +12,6 @@ public class kahve : MonoBehaviour
     {
         // At 1200 px this is a 100×100 swatch at x = 448 and y = -140.
         this.guiTexture.pixelInset = new Rect(Screen.width / 2.678f, -Screen.width / 8.571f, Screen.width / 12, Screen.width / 12);
-        return;
     }
 
     public virtual void Update()

@@ -12,7 +12,6 @@ public class kirmizi : MonoBehaviour
     {
         // It is in the same column as kahve but in the upper row, at y = 100 for 1200 px.
         this.guiTexture.pixelInset = new Rect(Screen.width / 2.678f, Screen.width / 12, Screen.width / 12, Screen.width / 12);
-        return;
     }
 
     public virtual void Update()

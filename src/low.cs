@@ -19,7 +19,6 @@ public class low : MonoBehaviour
         this.guiTexture.pixelInset = new Rect(-Screen.width / 3, Screen.width / 12, Screen.width / 6, Screen.width / 12);
         if (PlayerPrefs.GetInt("dil") == 2)
             this.guiTexture.texture = tryama;
-        return;
     }
 
     public virtual void Update()
@@ -39,8 +38,6 @@ public class low : MonoBehaviour
             this.PreviewObject1.gameObject.SetActive(true);
             this.uyar.gameObject.SetActive(false);
         }
-
-        return;
     }
 
     public virtual void OnMouseUp()

@@ -12,7 +12,6 @@ public class mavi : MonoBehaviour
     {
         // At 1200 px this is a 100×100 swatch at x ≈ 334 and y = -140.
         this.guiTexture.pixelInset = new Rect(Screen.width / 3.592f, -Screen.width / 8.571f, Screen.width / 12, Screen.width / 12);
-        return;
     }
 
     public virtual void Update()
