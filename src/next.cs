@@ -19,8 +19,8 @@ public class next : MonoBehaviour
    public virtual void  Update (){
 	
 		// Only touches in the Began phase that hit buton count, so a held finger fires once.
-		foreach (Touch ua in Input.touches){
-			if(ua.phase == TouchPhase.Began && buton.HitTest(ua.position))
+		foreach (Touch touch in Input.touches){
+			if(touch.phase == TouchPhase.Began && buton.HitTest(touch.position))
 				{
 				
 				// The scene name decides the next scene; names that are not listed do nothing.
