@@ -48,11 +48,9 @@ public class ekranicevir1 : MonoBehaviour {
 						// event rotates at most once per axis, however far the finger jumped.
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
 						{
-							float uu = obje.transform.eulerAngles.y - 2;
-							Vector3 debu; 
-							debu = obje.transform.eulerAngles;
-							debu.y=uu;
-							obje.transform.eulerAngles = debu; 
+							Vector3 angles = obje.transform.eulerAngles;
+							angles.y -= 2;
+							obje.transform.eulerAngles = angles;
 							// The anchor stays on the same side of the finger. With First.x 100 and
 							// Last.x 95, y drops by 2 and First.x becomes 98, a difference of 3.
 							// Continuing left needs Last.x below 94, while a turn back right needs
@@ -61,11 +59,9 @@ public class ekranicevir1 : MonoBehaviour {
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
-							float kx = obje.transform.eulerAngles.y + 2;
-							Vector3 bix; 
-							bix = obje.transform.eulerAngles;
-							bix.y=kx;
-							obje.transform.eulerAngles = bix; 
+							Vector3 angles = obje.transform.eulerAngles;
+							angles.y += 2;
+							obje.transform.eulerAngles = angles;
 							// This mirrors the left case. With First.x 100 and Last.x 105, First.x
 							// becomes 102, a difference of -3.
 							FirstTouchPosition.x = LastTouchPosition.x-3;
@@ -75,11 +71,9 @@ public class ekranicevir1 : MonoBehaviour {
 						// step.
 						if(FirstTouchPosition.y-LastTouchPosition.y>2)
 						{
-							float a = obje.transform.eulerAngles.z - 1;
-							Vector3 pos; 
-							pos = obje.transform.eulerAngles;
-							pos.z=a;
-							obje.transform.eulerAngles = pos; 
+							Vector3 angles = obje.transform.eulerAngles;
+							angles.z -= 1;
+							obje.transform.eulerAngles = angles;
 							// As with x, the anchor stays on the same side. With First.y 100 and
 							// Last.y 97, First.y becomes 98. Another downward turn needs Last.y
 							// below 96, and an upward one needs it above 100.
@@ -87,11 +81,9 @@ public class ekranicevir1 : MonoBehaviour {
 						}
 						else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
 						{
-							float b = obje.transform.eulerAngles.z + 1;
-							Vector3 pos; 
-							pos = obje.transform.eulerAngles;
-							pos.z=b;
-							obje.transform.eulerAngles = pos; 
+							Vector3 angles = obje.transform.eulerAngles;
+							angles.z += 1;
+							obje.transform.eulerAngles = angles;
 							// This mirrors the case above. With First.y 100 and Last.y 103,
 							// First.y becomes 102.
 							FirstTouchPosition.y = LastTouchPosition.y-1; 
@@ -103,40 +95,32 @@ public class ekranicevir1 : MonoBehaviour {
 						LastTouchPosition=Input.touches[i].position; 
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
 						{
-							float uu = obje2.transform.eulerAngles.y - 2;
-							Vector3 debu; 
-							debu = obje2.transform.eulerAngles;
-							debu.y=uu;
-							obje2.transform.eulerAngles = debu; 
+							Vector3 angles = obje2.transform.eulerAngles;
+							angles.y -= 2;
+							obje2.transform.eulerAngles = angles;
 							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
-							float kx = obje2.transform.eulerAngles.y + 2;
-							Vector3 bix; 
-							bix = obje2.transform.eulerAngles;
-							bix.y=kx;
-							obje2.transform.eulerAngles = bix; 
+							Vector3 angles = obje2.transform.eulerAngles;
+							angles.y += 2;
+							obje2.transform.eulerAngles = angles;
 							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						
 						if(FirstTouchPosition.y-LastTouchPosition.y>2)
 						{
-							float a = obje2.transform.eulerAngles.z - 1;
-							Vector3 pos; 
-							pos = obje2.transform.eulerAngles;
-							pos.z=a;
-							obje2.transform.eulerAngles = pos; 
+							Vector3 angles = obje2.transform.eulerAngles;
+							angles.z -= 1;
+							obje2.transform.eulerAngles = angles;
 							FirstTouchPosition.y = LastTouchPosition.y+1; 
 						}
 						else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
 						{
-							float b = obje2.transform.eulerAngles.z + 1;
-							Vector3 pos; 
-							pos = obje2.transform.eulerAngles;
-							pos.z=b;
-							obje2.transform.eulerAngles = pos; 
+							Vector3 angles = obje2.transform.eulerAngles;
+							angles.z += 1;
+							obje2.transform.eulerAngles = angles;
 							FirstTouchPosition.y = LastTouchPosition.y-1; 
 						}
 
@@ -146,39 +130,31 @@ public class ekranicevir1 : MonoBehaviour {
 						LastTouchPosition=Input.touches[i].position; 
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
 						{
-							float uu = obje3.transform.eulerAngles.y - 2;
-							Vector3 debu; 
-							debu = obje3.transform.eulerAngles;
-							debu.y=uu;
-							obje3.transform.eulerAngles = debu; 
+							Vector3 angles = obje3.transform.eulerAngles;
+							angles.y -= 2;
+							obje3.transform.eulerAngles = angles;
 							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
-							float kx = obje3.transform.eulerAngles.y + 2;
-							Vector3 bix; 
-							bix = obje3.transform.eulerAngles;
-							bix.y=kx;
-							obje3.transform.eulerAngles = bix; 
+							Vector3 angles = obje3.transform.eulerAngles;
+							angles.y += 2;
+							obje3.transform.eulerAngles = angles;
 							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						if(FirstTouchPosition.y-LastTouchPosition.y>2)
 						{
-							float a = obje3.transform.eulerAngles.z - 1;
-							Vector3 pos; 
-							pos = obje3.transform.eulerAngles;
-							pos.z=a;
-							obje3.transform.eulerAngles = pos; 
+							Vector3 angles = obje3.transform.eulerAngles;
+							angles.z -= 1;
+							obje3.transform.eulerAngles = angles;
 							FirstTouchPosition.y = LastTouchPosition.y+1; 
 						}
 						else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
 						{
-							float b = obje3.transform.eulerAngles.z + 1;
-							Vector3 pos; 
-							pos = obje3.transform.eulerAngles;
-							pos.z=b;
-							obje3.transform.eulerAngles = pos; 
+							Vector3 angles = obje3.transform.eulerAngles;
+							angles.z += 1;
+							obje3.transform.eulerAngles = angles;
 							FirstTouchPosition.y = LastTouchPosition.y-1; 
 						}
 
@@ -188,39 +164,31 @@ public class ekranicevir1 : MonoBehaviour {
 						LastTouchPosition=Input.touches[i].position; 
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
 						{
-							float uu = obje4.transform.eulerAngles.y - 2;
-							Vector3 debu; 
-							debu = obje4.transform.eulerAngles;
-							debu.y=uu;
-							obje4.transform.eulerAngles = debu; 
+							Vector3 angles = obje4.transform.eulerAngles;
+							angles.y -= 2;
+							obje4.transform.eulerAngles = angles;
 							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
-							float kx = obje4.transform.eulerAngles.y + 2;
-							Vector3 bix; 
-							bix = obje4.transform.eulerAngles;
-							bix.y=kx;
-							obje4.transform.eulerAngles = bix; 
+							Vector3 angles = obje4.transform.eulerAngles;
+							angles.y += 2;
+							obje4.transform.eulerAngles = angles;
 							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						if(FirstTouchPosition.y-LastTouchPosition.y>2)
 						{
-							float a = obje4.transform.eulerAngles.z - 1;
-							Vector3 pos; 
-							pos = obje4.transform.eulerAngles;
-							pos.z=a;
-							obje4.transform.eulerAngles = pos; 
+							Vector3 angles = obje4.transform.eulerAngles;
+							angles.z -= 1;
+							obje4.transform.eulerAngles = angles;
 							FirstTouchPosition.y = LastTouchPosition.y+1; 
 						}
 						else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
 						{
-							float b = obje4.transform.eulerAngles.z + 1;
-							Vector3 pos; 
-							pos = obje4.transform.eulerAngles;
-							pos.z=b;
-							obje4.transform.eulerAngles = pos; 
+							Vector3 angles = obje4.transform.eulerAngles;
+							angles.z += 1;
+							obje4.transform.eulerAngles = angles;
 							FirstTouchPosition.y = LastTouchPosition.y-1; 
 						}
 
@@ -230,39 +198,31 @@ public class ekranicevir1 : MonoBehaviour {
 					LastTouchPosition=Input.touches[i].position; 
 					if(FirstTouchPosition.x-LastTouchPosition.x>4)
 					{
-						float uu = obje5.transform.eulerAngles.y - 2;
-						Vector3 debu; 
-						debu = obje5.transform.eulerAngles;
-						debu.y=uu;
-						obje5.transform.eulerAngles = debu; 
+						Vector3 angles = obje5.transform.eulerAngles;
+						angles.y -= 2;
+						obje5.transform.eulerAngles = angles;
 						FirstTouchPosition.x = LastTouchPosition.x+3;
 					}
 					else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 					{
-						float kx = obje5.transform.eulerAngles.y + 2;
-						Vector3 bix; 
-						bix = obje5.transform.eulerAngles;
-						bix.y=kx;
-						obje5.transform.eulerAngles = bix; 
+						Vector3 angles = obje5.transform.eulerAngles;
+						angles.y += 2;
+						obje5.transform.eulerAngles = angles;
 						FirstTouchPosition.x = LastTouchPosition.x-3;
 					}
 					
 					if(FirstTouchPosition.y-LastTouchPosition.y>2)
 					{
-						float a = obje5.transform.eulerAngles.z - 1;
-						Vector3 pos; 
-						pos = obje5.transform.eulerAngles;
-						pos.z=a;
-						obje5.transform.eulerAngles = pos; 
+						Vector3 angles = obje5.transform.eulerAngles;
+						angles.z -= 1;
+						obje5.transform.eulerAngles = angles;
 						FirstTouchPosition.y = LastTouchPosition.y+1; 
 					}
 					else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
 					{
-						float b = obje5.transform.eulerAngles.z + 1;
-						Vector3 pos; 
-						pos = obje5.transform.eulerAngles;
-						pos.z=b;
-						obje5.transform.eulerAngles = pos; 
+						Vector3 angles = obje5.transform.eulerAngles;
+						angles.z += 1;
+						obje5.transform.eulerAngles = angles;
 						FirstTouchPosition.y = LastTouchPosition.y-1; 
 					}
 				

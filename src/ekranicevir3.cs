@@ -48,11 +48,9 @@ public class ekranicevir3 : MonoBehaviour {
 						// per axis per Moved event.
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
 						{
-							float uu = obje.transform.eulerAngles.y - 2;
-							Vector3 debu; 
-							debu = obje.transform.eulerAngles;
-							debu.y=uu;
-							obje.transform.eulerAngles = debu; 
+							Vector3 angles = obje.transform.eulerAngles;
+							angles.y -= 2;
+							obje.transform.eulerAngles = angles;
 							// The anchor stays on the same side. With First.x 50 and Last.x 45,
 							// First.x becomes 48, a difference of 3. Continuing left needs Last.x
 							// below 44, while a turn back right needs it above 52.
@@ -60,11 +58,9 @@ public class ekranicevir3 : MonoBehaviour {
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
-							float kx = obje.transform.eulerAngles.y + 2;
-							Vector3 bix; 
-							bix = obje.transform.eulerAngles;
-							bix.y=kx;
-							obje.transform.eulerAngles = bix; 
+							Vector3 angles = obje.transform.eulerAngles;
+							angles.y += 2;
+							obje.transform.eulerAngles = angles;
 							// With First.x 50 and Last.x 55, First.x becomes 52.
 							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
@@ -72,22 +68,18 @@ public class ekranicevir3 : MonoBehaviour {
 						// Past 2 px vertically, z turns by 1 degree.
 						if(FirstTouchPosition.y-LastTouchPosition.y>2)
 						{
-							float a = obje.transform.eulerAngles.z - 1;
-							Vector3 pos; 
-							pos = obje.transform.eulerAngles;
-							pos.z=a;
-							obje.transform.eulerAngles = pos; 
+							Vector3 angles = obje.transform.eulerAngles;
+							angles.z -= 1;
+							obje.transform.eulerAngles = angles;
 							// The anchor stays on the same side. With First.y 50 and Last.y 47,
 							// First.y becomes 48, so the next downward step needs Last.y below 46.
 							FirstTouchPosition.y = LastTouchPosition.y+1; 
 						}
 						else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
 						{
-							float b = obje.transform.eulerAngles.z + 1;
-							Vector3 pos; 
-							pos = obje.transform.eulerAngles;
-							pos.z=b;
-							obje.transform.eulerAngles = pos; 
+							Vector3 angles = obje.transform.eulerAngles;
+							angles.z += 1;
+							obje.transform.eulerAngles = angles;
 							// With First.y 50 and Last.y 53, First.y becomes 52, so the next
 							// upward step needs Last.y above 54.
 							FirstTouchPosition.y = LastTouchPosition.y-1; 
@@ -99,40 +91,32 @@ public class ekranicevir3 : MonoBehaviour {
 						LastTouchPosition=Input.touches[i].position; 
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
 						{
-							float uu = obje2.transform.eulerAngles.y - 2;
-							Vector3 debu; 
-							debu = obje2.transform.eulerAngles;
-							debu.y=uu;
-							obje2.transform.eulerAngles = debu; 
+							Vector3 angles = obje2.transform.eulerAngles;
+							angles.y -= 2;
+							obje2.transform.eulerAngles = angles;
 							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
-							float kx = obje2.transform.eulerAngles.y + 2;
-							Vector3 bix; 
-							bix = obje2.transform.eulerAngles;
-							bix.y=kx;
-							obje2.transform.eulerAngles = bix; 
+							Vector3 angles = obje2.transform.eulerAngles;
+							angles.y += 2;
+							obje2.transform.eulerAngles = angles;
 							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						
 						if(FirstTouchPosition.y-LastTouchPosition.y>2)
 						{
-							float a = obje2.transform.eulerAngles.z - 1;
-							Vector3 pos; 
-							pos = obje2.transform.eulerAngles;
-							pos.z=a;
-							obje2.transform.eulerAngles = pos; 
+							Vector3 angles = obje2.transform.eulerAngles;
+							angles.z -= 1;
+							obje2.transform.eulerAngles = angles;
 							FirstTouchPosition.y = LastTouchPosition.y+1; 
 						}
 						else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
 						{
-							float b = obje2.transform.eulerAngles.z + 1;
-							Vector3 pos; 
-							pos = obje2.transform.eulerAngles;
-							pos.z=b;
-							obje2.transform.eulerAngles = pos; 
+							Vector3 angles = obje2.transform.eulerAngles;
+							angles.z += 1;
+							obje2.transform.eulerAngles = angles;
 							FirstTouchPosition.y = LastTouchPosition.y-1; 
 						}
 
@@ -142,39 +126,31 @@ public class ekranicevir3 : MonoBehaviour {
 						LastTouchPosition=Input.touches[i].position; 
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
 						{
-							float uu = obje3.transform.eulerAngles.y - 2;
-							Vector3 debu; 
-							debu = obje3.transform.eulerAngles;
-							debu.y=uu;
-							obje3.transform.eulerAngles = debu; 
+							Vector3 angles = obje3.transform.eulerAngles;
+							angles.y -= 2;
+							obje3.transform.eulerAngles = angles;
 							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
-							float kx = obje3.transform.eulerAngles.y + 2;
-							Vector3 bix; 
-							bix = obje3.transform.eulerAngles;
-							bix.y=kx;
-							obje3.transform.eulerAngles = bix; 
+							Vector3 angles = obje3.transform.eulerAngles;
+							angles.y += 2;
+							obje3.transform.eulerAngles = angles;
 							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						if(FirstTouchPosition.y-LastTouchPosition.y>2)
 						{
-							float a = obje3.transform.eulerAngles.z - 1;
-							Vector3 pos; 
-							pos = obje3.transform.eulerAngles;
-							pos.z=a;
-							obje3.transform.eulerAngles = pos; 
+							Vector3 angles = obje3.transform.eulerAngles;
+							angles.z -= 1;
+							obje3.transform.eulerAngles = angles;
 							FirstTouchPosition.y = LastTouchPosition.y+1; 
 						}
 						else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
 						{
-							float b = obje3.transform.eulerAngles.z + 1;
-							Vector3 pos; 
-							pos = obje3.transform.eulerAngles;
-							pos.z=b;
-							obje3.transform.eulerAngles = pos; 
+							Vector3 angles = obje3.transform.eulerAngles;
+							angles.z += 1;
+							obje3.transform.eulerAngles = angles;
 							FirstTouchPosition.y = LastTouchPosition.y-1; 
 						}
 
@@ -184,39 +160,31 @@ public class ekranicevir3 : MonoBehaviour {
 						LastTouchPosition=Input.touches[i].position; 
 						if(FirstTouchPosition.x-LastTouchPosition.x>4)
 						{
-							float uu = obje4.transform.eulerAngles.y - 2;
-							Vector3 debu; 
-							debu = obje4.transform.eulerAngles;
-							debu.y=uu;
-							obje4.transform.eulerAngles = debu; 
+							Vector3 angles = obje4.transform.eulerAngles;
+							angles.y -= 2;
+							obje4.transform.eulerAngles = angles;
 							FirstTouchPosition.x = LastTouchPosition.x+3;
 						}
 						else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 						{
-							float kx = obje4.transform.eulerAngles.y + 2;
-							Vector3 bix; 
-							bix = obje4.transform.eulerAngles;
-							bix.y=kx;
-							obje4.transform.eulerAngles = bix; 
+							Vector3 angles = obje4.transform.eulerAngles;
+							angles.y += 2;
+							obje4.transform.eulerAngles = angles;
 							FirstTouchPosition.x = LastTouchPosition.x-3;
 						}
 						
 						if(FirstTouchPosition.y-LastTouchPosition.y>2)
 						{
-							float a = obje4.transform.eulerAngles.z - 1;
-							Vector3 pos; 
-							pos = obje4.transform.eulerAngles;
-							pos.z=a;
-							obje4.transform.eulerAngles = pos; 
+							Vector3 angles = obje4.transform.eulerAngles;
+							angles.z -= 1;
+							obje4.transform.eulerAngles = angles;
 							FirstTouchPosition.y = LastTouchPosition.y+1; 
 						}
 						else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
 						{
-							float b = obje4.transform.eulerAngles.z + 1;
-							Vector3 pos; 
-							pos = obje4.transform.eulerAngles;
-							pos.z=b;
-							obje4.transform.eulerAngles = pos; 
+							Vector3 angles = obje4.transform.eulerAngles;
+							angles.z += 1;
+							obje4.transform.eulerAngles = angles;
 							FirstTouchPosition.y = LastTouchPosition.y-1; 
 						}
 
@@ -226,39 +194,31 @@ public class ekranicevir3 : MonoBehaviour {
 					LastTouchPosition=Input.touches[i].position; 
 					if(FirstTouchPosition.x-LastTouchPosition.x>4)
 					{
-						float uu = obje5.transform.eulerAngles.y - 2;
-						Vector3 debu; 
-						debu = obje5.transform.eulerAngles;
-						debu.y=uu;
-						obje5.transform.eulerAngles = debu; 
+						Vector3 angles = obje5.transform.eulerAngles;
+						angles.y -= 2;
+						obje5.transform.eulerAngles = angles;
 						FirstTouchPosition.x = LastTouchPosition.x+3;
 					}
 					else if(FirstTouchPosition.x-LastTouchPosition.x<-4)
 					{
-						float kx = obje5.transform.eulerAngles.y + 2;
-						Vector3 bix; 
-						bix = obje5.transform.eulerAngles;
-						bix.y=kx;
-						obje5.transform.eulerAngles = bix; 
+						Vector3 angles = obje5.transform.eulerAngles;
+						angles.y += 2;
+						obje5.transform.eulerAngles = angles;
 						FirstTouchPosition.x = LastTouchPosition.x-3;
 					}
 					
 					if(FirstTouchPosition.y-LastTouchPosition.y>2)
 					{
-						float a = obje5.transform.eulerAngles.z - 1;
-						Vector3 pos; 
-						pos = obje5.transform.eulerAngles;
-						pos.z=a;
-						obje5.transform.eulerAngles = pos; 
+						Vector3 angles = obje5.transform.eulerAngles;
+						angles.z -= 1;
+						obje5.transform.eulerAngles = angles;
 						FirstTouchPosition.y = LastTouchPosition.y+1; 
 					}
 					else if(FirstTouchPosition.y-LastTouchPosition.y<-2)
 					{
-						float b = obje5.transform.eulerAngles.z + 1;
-						Vector3 pos; 
-						pos = obje5.transform.eulerAngles;
-						pos.z=b;
-						obje5.transform.eulerAngles = pos; 
+						Vector3 angles = obje5.transform.eulerAngles;
+						angles.z += 1;
+						obje5.transform.eulerAngles = angles;
 						FirstTouchPosition.y = LastTouchPosition.y-1; 
 					}
 				
