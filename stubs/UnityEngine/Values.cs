@@ -126,15 +126,5 @@ namespace UnityEngine
         {
             return new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f);
         }
-
-        public static implicit operator Color32(Color c)
-        {
-            return new Color32(ToByte(c.r), ToByte(c.g), ToByte(c.b), ToByte(c.a));
-        }
-
-        static byte ToByte(float value)
-        {
-            return (byte)System.Math.Round(System.Math.Clamp(value, 0f, 1f) * 255);
-        }
     }
 }
